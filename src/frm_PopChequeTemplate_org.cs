@@ -1,0 +1,594 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Data.SQLite;
+using Microsoft.VisualBasic;
+using System.Drawing.Imaging;
+using ZBobb;
+
+
+namespace ALNENIX
+{
+    public partial class frm_PopChequeTemplate : Form
+    {
+        void txtPartyNameX_ValueChanged(object sender, EventArgs e)
+        {
+            // Flag is checked so that filling the spinners from code does not move the control
+            // halfway through loading. A location is applied only when both X and Y are present.
+            // Values in pixels that cannot be read as Int16 throw.
+            if (Flag == true)
+            {
+                string xVal = txtPartyNameX.Text, yVal = txtPartyNameY.Text;
+                // Both coordinates are needed because Point replaces X and Y together. An empty
+                // partner field would otherwise cause a FormatException.
+                if (xVal != "" && yVal != "")
+                    txtPartyName.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtPartyNameY_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtPartyNameX.Text, yVal = txtPartyNameY.Text;
+                if (xVal != "" && yVal != "")
+                    txtPartyName.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtDateY_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtDateX.Text, yVal = txtDateY.Text;
+                if (xVal != "" && yVal != "")
+                    Date.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtDateX_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtDateX.Text, yVal = txtDateY.Text;
+                if (xVal != "" && yVal != "")
+                    Date.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtAmountX_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtAmountX.Text, yVal = txtAmountY.Text;
+                if (xVal != "" && yVal != "")
+                    txtAmountinNumber.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtAmountY_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtAmountX.Text, yVal = txtAmountY.Text;
+                if (xVal != "" && yVal != "")
+                    txtAmountinNumber.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtAmountWordsX_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtAmountWordsX.Text, yVal = txtAmountWordsY.Text;
+                if (xVal != "" && yVal != "")
+                    txtAmountinWords.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtAmountWordsY_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtAmountWordsX.Text, yVal = txtAmountWordsY.Text;
+                if (xVal != "" && yVal != "")
+                    txtAmountinWords.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        void txtAmountWords1X_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
+                if (xVal != "" && yVal != "")
+                    txtAmountinWords1.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        private void frm_PopChequeTemplate_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Escape closes the form, F1 resets and F2 saves. Each check is separate, so one key
+            // press can only match one branch.
+            if (e.KeyCode == Keys.Escape)
+                this.Close();
+            if (e.KeyCode == Keys.F1)
+                btnReset_Click(sender, e);
+            if (e.KeyCode == Keys.F2)
+                btnSave_Click(sender, e);
+        }
+
+        private void txtTemplateName_Leave(object sender, EventArgs e)
+        {
+            // Only a completely empty name is flagged. A name made only of spaces passes. The
+            // error icon stays until it is cleared elsewhere.
+            if (txtTemplateName.Text == "")
+            {
+                error.SetIconAlignment(txtTemplateName, ErrorIconAlignment.MiddleRight);
+                error.SetError(txtTemplateName, "Template name is mandatory!");
+            }
+        }
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+            // This runs on every keystroke without Flag, so an empty or non-numeric value throws
+            // FormatException from Convert.ToInt16.
+            txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
+        }
+
+        private void textBox2_TextChanged(object sender, EventArgs e)
+        {
+            txtAmountinWords.Width = System.Convert.ToInt16(textBox2.Text.Trim());
+        }
+
+        private void txtHeight_TextChanged(object sender, EventArgs e)
+        {
+            // SizeFlag is checked so the preview is not resized while width and height are being
+            // filled in one after the other.
+            if (SizeFlag == true)
+            {
+                double width, height;
+                Size dim1;
+                if (comboBox1.Text == "Centimeter")
+                {
+                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * System.Convert.ToDouble("37.795275591");
+                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * System.Convert.ToDouble("37.795275591");
+                    dim1 = new Size();
+                    // The group box and the panel must stay the same size, so the cheque preview
+                    // and its layout area match in pixels.
+                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = dim1;
+                    panel1.Size = dim1;
+                }
+                else
+                {
+                    // Inches are scaled by 92 px per inch here, not by the 96 that the centimetre
+                    // factor is built on. For example, 2 in gives 184 px. Any change to this
+                    // number must also be made in every other handler that multiplies or divides
+                    // by 92, or positions and sizes will no longer agree.
+                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
+                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
+                    dim1 = new Size();
+                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = dim1;
+                    panel1.Size = dim1;
+                }
+            }
+        }
+        private void txtWidth_TextChanged(object sender, EventArgs e)
+        {
+            if (SizeFlag == true)
+            {
+                double width, height;
+                Size dim1;
+                if (comboBox1.Text == "Centimeter")
+                {
+                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * System.Convert.ToDouble("37.795275591");
+                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * System.Convert.ToDouble("37.795275591");
+                    dim1 = new Size();
+                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = dim1;
+                    panel1.Size = dim1;
+                }
+                else
+                {
+                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
+                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
+                    dim1 = new Size();
+                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = dim1;
+                    panel1.Size = dim1;
+                }
+            }
+        }
+        private void textBox1_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                // The pixel width is applied only while Flag is set, matching the location
+                // handlers.
+                txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
+            }
+        }
+
+        private void textBox2_ValueChanged(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                txtAmountinWords.Width = System.Convert.ToInt16(textBox2.Text.Trim());
+            }
+        }
+
+        private void txtPartyYAxis_ValueChanged(object sender, EventArgs e)
+        {
+            if (comboBox1.Text == "Centimeter")
+            {
+                // X is taken in pixels from txtPartyNameX, while Y is converted from the unit
+                // field. The two axes therefore come from different controls.
+                txtPartyName.Location = new System.Drawing.Point
+                    (System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+            }
+            else
+            {
+                txtPartyName.Location = new System.Drawing.Point
+                    (System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * 92));
+            }
+        }
+
+        private void txtAmountWords1XAxis_TextChanged(object sender, EventArgs e)
+        {
+            // This handler always scales by 92, whatever unit comboBox1 shows. Y keeps its pixel
+            // value from txtAmountWords1Y.
+            txtAmountinWords1.Location = new System.Drawing.Point
+                (System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * 92), System.Convert.ToInt16(txtAmountWords1Y.Value));
+        }
+        private void txtPartyName_SizeChanged(object sender, EventArgs e)
+        {
+            // Keeps the pixel spinner in step with the control's real width, for example after the
+            // user resizes it by mouse.
+            textBox1.Value = System.Convert.ToDecimal(txtPartyName.Width);
+            if (comboBox1.Text == "Centimeter")
+            {
+                // Converts the pixel width back to the chosen unit, rounded to two decimals. For
+                // example, 189 px / 37.795275591 gives 5.00 cm, and 189 px / 92 gives 2.05 in.
+                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / System.Convert.ToDecimal("37.795275591"))).ToString();
+            }
+            else
+            {
+                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / (System.Convert.ToDecimal("92")))).ToString();
+            }
+        }
+        private void txtAmountinWords_SizeChanged(object sender, EventArgs e)
+        {
+            // Same round trip as the party name: the pixel width goes into textBox2 and the unit
+            // width into txtAmountWidth.
+            textBox2.Value = System.Convert.ToDecimal(txtAmountinWords.Width);
+            if (comboBox1.Text == "Centimeter")
+            {
+                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / System.Convert.ToDecimal("37.795275591"))).ToString();
+            }
+            else
+            {
+                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / (System.Convert.ToDecimal("92")))).ToString();
+            }
+        }
+        private void txtAmountWords1Y_ValueChanged_1(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
+                if (xVal != "" && yVal != "")
+                    txtAmountinWords1.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        /// <summary>
+        /// Same update as txtAmountWords1X_ValueChanged. Either the X or the Y spinner can trigger
+        /// it.
+        /// </summary>
+        private void txtAmountWords1Y_ValueChanged_2(object sender, EventArgs e)
+        {
+            if (Flag == true)
+            {
+                string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
+                if (xVal != "" && yVal != "")
+                    txtAmountinWords1.Location = new Point(System.Convert.ToInt16(xVal), System.Convert.ToInt16(yVal));
+            }
+        }
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox1.Text == "Centimeter")
+            {
+                if (Language == "Arabic")
+                {
+                    // The unit captions follow the UI language: "Cm" in English, "سم" in Arabic.
+                    label26.Text = "سم"; label33.Text = "سم"; label21.Text = "سم";
+                }
+                else
+                {
+                    label26.Text = "Cm"; label33.Text = "Cm"; label21.Text = "Cm";
+                }
+                // Both rulers switch to the same scale as the unit fields, so the numbers on them
+                // match what is typed.
+                rulerControl2.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smCentimetres;
+                rulerControl1.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smCentimetres;
+                if (txtTemplateName.Text != "")
+                {
+                    // Height and Width are stored in pixels, so they are divided by 37.795275591
+                    // to show centimetres. For example, 567 px gives about 15.0018. Single quotes
+                    // are doubled so the name stays inside the SQL string literal.
+                    txtChequeHeight.Text = (System.Convert.ToDecimal(Sys.clsFunctions.getfield_val("tbl_ChequeTemplate", "Height", "where TemplateName = '" + txtTemplateName.Text.Replace("'", "''") + "'")) / System.Convert.ToDecimal("37.795275591")).ToString();
+                    txtChequeWidth.Text = (System.Convert.ToDecimal(Sys.clsFunctions.getfield_val("tbl_ChequeTemplate", "Width", "where TemplateName = '" + txtTemplateName.Text.Replace("'", "''") + "'")) / System.Convert.ToDecimal("37.795275591")).ToString();
+                }
+            }
+            else
+            {
+                if (Language == "Arabic")
+                {
+                    label26.Text = "بوصة"; label33.Text = "بوصة"; label21.Text = "بوصة";
+                }
+                else
+                {
+                    label26.Text = "Inch"; label33.Text = "Inch"; label21.Text = "Inch";
+                }
+                rulerControl2.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smInches;
+                rulerControl1.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smInches;
+                // Unit conversion is skipped only when both fields still show their placeholder
+                // pair, either "H"/"W" or the Arabic pair. Any other text is multiplied by
+                // 0.393701 to turn centimetres into inches. For example, 15 cm gives 5.905515.
+                // Text that is neither a placeholder nor a number makes Convert.ToDecimal throw.
+                if ((txtChequeHeight.Text != "H" || txtChequeWidth.Text != "W") && (txtChequeHeight.Text != "ارتفاع" || txtChequeWidth.Text != "عرض"))
+                {
+                    txtChequeHeight.Text = (System.Convert.ToDecimal(txtChequeHeight.Text) * System.Convert.ToDecimal("0.393701")).ToString();
+                    txtChequeWidth.Text = (System.Convert.ToDecimal(txtChequeWidth.Text) * System.Convert.ToDecimal("0.393701")).ToString();
+                }
+            }
+            // These handlers are run again so every displayed position and width is recalculated
+            // in the unit just selected. The control locations themselves stay the same in pixels.
+            txtPartyName_LocationChanged(sender, e);
+            Date_LocationChanged(sender, e);
+            txtAmountinWords_LocationChanged(sender, e);
+            txtAmountinWords1_LocationChanged(sender, e);
+            txtAmountinNumber_LocationChanged(sender, e);
+            picBoxACPayee_LocationChanged(sender, e);
+            picBoxCross_LocationChanged(sender, e);
+            txtPartyName_SizeChanged(sender, e);
+            txtAmountinWords_SizeChanged(sender, e);
+        }
+        private void txtDateXAxis_Leave(object sender, EventArgs e)
+        {
+            // An empty field leaves the control where it is. Any other non-numeric text makes
+            // Convert.ToDecimal throw.
+            if (this.txtDateXAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    // Convert.ToInt16 on a decimal rounds half to even and throws
+                    // OverflowException above 32767. For example, 2.5 cm gives 94.488, which
+                    // becomes 94 px.
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtDateY.Value));
+                }
+                else
+                {
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtDateY.Value));
+                }
+            }
+        }
+
+        private void txtDateYAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtDateYAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                }
+                else
+                {
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * System.Convert.ToDecimal("92")));
+                }
+            }
+        }
+
+        private void txtPartyXAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtPartyXAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtPartyNameY.Value));
+                }
+                else
+                {
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtPartyNameY.Value));
+                }
+            }
+        }
+
+        private void txtPartyYAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtPartyYAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                }
+                else
+                {
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * System.Convert.ToDecimal("92")));
+                }
+            }
+        }
+
+        private void txtAmountWordsXAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtAmountWordsXAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtAmountWordsY.Value));
+                }
+                else
+                {
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountWordsY.Value));
+                }
+            }
+        }
+
+        private void txtAmountWordsYAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtAmountWordsYAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                }
+                else
+                {
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * System.Convert.ToDecimal("92")));
+                }
+            }
+        }
+
+        private void txtAmountWords1XAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtAmountWords1XAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtAmountWords1Y.Value));
+                }
+                else
+                {
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountWords1Y.Value));
+                }
+            }
+        }
+
+        private void txtAmountWords1YAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtAmountWords1YAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                }
+                else
+                {
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * System.Convert.ToDecimal("92")));
+                }
+            }
+        }
+
+        private void txtAmountXAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtAmountXAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtAmountY.Value));
+                }
+                else
+                {
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountY.Value));
+                }
+            }
+        }
+
+        private void txtAmountYAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtAmountYAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                }
+                else
+                {
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * System.Convert.ToDecimal("92")));
+                }
+            }
+        }
+
+        private void txtCrossXAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtCrossXAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtCrossY.Value));
+                }
+                else
+                {
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtCrossY.Value));
+                }
+            }
+        }
+        private void txtCrossYAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtCrossYAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                }
+                else
+                {
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * System.Convert.ToDecimal("92")));
+                }
+            }
+        }
+
+        private void txtACPayXAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtACPayXAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtACPayeeY.Value));
+                }
+                else
+                {
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtACPayeeY.Value));
+                }
+            }
+        }
+        private void txtACPayYAxis_Leave(object sender, EventArgs e)
+        {
+            if (this.txtACPayYAxis.Text != "")
+            {
+                if (comboBox1.Text == "Centimeter")
+                {
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                }
+                else
+                {
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * System.Convert.ToDecimal("92")));
+                }
+            }
+        }
+
+        private void linkLabel1_Click(object sender, EventArgs e)
+        {
+            frm_measureCheque frm;
+            // An already open instance is given focus instead of opening a second one. A new
+            // instance is shown modally.
+            if ((frm = (frm_measureCheque)IsFormAlreadyOpen(typeof(frm_measureCheque))) == null)
+            {
+                frm = new frm_measureCheque();
+                frm.ShowDialog();
+            }
+            else
+            {
+                frm.Focus();
+            }
+        }
+
+        private void btnTestPrint_Click(object sender, EventArgs e)
+        {
+            printDocument1.DocumentName = "Print Document";
+            // The dialog is bound to printDocument1, so the options chosen there apply when Print
+            // is called.
+            printDialog1.Document = printDocument1;
+            printDialog1.AllowSelection = true;
+            printDialog1.AllowSomePages = true;
+
+            DialogResult tmhDialogResult = printDialog1.ShowDialog();
+
+            // Nothing is printed if the dialog is cancelled.
+            if (tmhDialogResult == DialogResult.OK)
+            {
+                printDocument1.Print();
+            }
+        }
+    }
+}
