@@ -1,0 +1,20 @@
+-- The database of ALNENIX. clsAdo.openDB runs this script when the database file does not exist.
+create table tbl_Settings (SettingName text primary key, SettingValue text, Comment text, Code text);
+insert into tbl_Settings (SettingName, SettingValue, Comment, Code) values
+    ('Trial', 'True', '', ''),
+    ('Startup', '', 'False', ''),
+    ('TemplateCount', '1', '', ''),
+    ('gridsize', '100', '', ''),
+    ('Language', 'English', '', ''),
+    ('CurrencySetting', 'UAE Dirham', 'AED', 'Fils'),
+    ('databasePath', '', 'NO', ''),
+    ('FreePrint', '', '', 'False'),
+    ('Activate', 'False', '', ''),
+    ('Print Setting Alignment', 'Center', '', ''),
+    ('Print Setting Print Area', 'False', '', ''),
+    ('Print Setting Orientation', 'False', '', '');
+
+create table tbl_PrintCount (Date text, PrintCount integer, Status text, Active text);
+
+create table tbl_User (UserID integer primary key autoincrement, UserName text, PasswordEncrypt text, Status text);
+create table tbl_UserAccess (UserID integer, AccessName text);

@@ -1,0 +1,28 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Sys;
+
+namespace ALNENIX
+{
+    /// <summary>
+    /// The main window: a menu with one entry per screen.
+    /// </summary>
+    public class frm_Home : Form
+    {
+        internal MenuStrip menuStrip1;
+
+        public frm_Home()
+        {
+            menuStrip1 = new MenuStrip();
+            menuStrip1.Items.Add("Log Out", null, (s, e) => new frm_LogOut().Show());
+            menuStrip1.Items.Add("Support", null, (s, e) => new frm_Support().Show());
+            menuStrip1.Items.Add("Exit", null, (s, e) => Close());
+            Controls.Add(menuStrip1);
+            MainMenuStrip = menuStrip1;
+            Text = clsApp.app_name;
+            ClientSize = new Size(800, 500);
+            StartPosition = FormStartPosition.CenterScreen;
+        }
+    }
+}

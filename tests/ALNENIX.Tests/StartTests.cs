@@ -1,0 +1,100 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Sys;
+using Xunit;
+
+namespace ALNENIX.Tests
+{
+    public class StartTests
+    {
+        private static string StartupFile(string name)
+        {
+            return Path.Combine(Application.StartupPath, name);
+        }
+
+        [Fact]
+        public void Start_in_trial_records_the_trial_the_month_quota_and_shows_home()
+        {
+            string settings = File.ReadAllText(StartupFile("Settings.ini"));
+            string database = Path.Combine(Path.GetTempPath(), "alnenix-start-" + Guid.NewGuid().ToString("N") + ".db");
+            File.WriteAllText(StartupFile("Settings.ini"), "[Database]\r\nPath=" + database + "\r\n");
+            try
+            {
+                bool homeShown = false;
+                Ui.Run(() =>
+                {
+                    Ui.When<frm_Home>(home => { homeShown = true; home.Close(); });
+                    typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                });
+                Assert.True(homeShown);
+                Assert.Equal("True", clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Trial'"));
+                Assert.Equal("1", clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'TemplateCount'"));
+                string month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).ToString("dd-MMM-yyyy");
+                Assert.Equal("3", clsFunctions.getfield_val("tbl_PrintCount", "PrintCount", "where Date = '" + month + "'"));
+            }
+            finally
+            {
+                File.WriteAllText(StartupFile("Settings.ini"), settings);
+            }
+        }
+
+        [Fact]
+        public void Login_without_an_activation_key_is_refused_and_closes()
+        {
+            Db.Fresh();
+            Ui.Run(() =>
+            {
+                frm_Home home = new frm_Home();
+                home.Show();
+                Func<string> message = Ui.AnswerMessageBox();
+                home.menuStrip1.Items.Cast<ToolStripItem>().First(i => i.Text == "Log Out").PerformClick();
+                Ui.PumpUntil(() => message() != null);
+                Ui.Pump(200);
+                Assert.StartsWith("Your activation key is wrong", message());
+                frm_LogOut login = Ui.Open<frm_LogOut>();
+                Assert.True(login == null || !login.Visible, "visible=" + login?.Visible + " disposed=" + login?.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void Trial_runs_until_its_start_count_is_spent_then_expires()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "alnenix-trial-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            TrialMaker tm = new TrialMaker("Test", Path.Combine(folder, "reg.reg"), Path.Combine(folder, "hidden.dbf"), "", 365, 2, "825");
+            tm.TripleDESKey = new byte[24];
+            Assert.Equal(TrialMaker.RunTypes.Trial, tm.Test());
+            Assert.Equal(TrialMaker.RunTypes.Trial, tm.Test());
+            Assert.Equal(TrialMaker.RunTypes.Expired, tm.Test());
+        }
+
+        [Fact]
+        public void Database_update_creates_the_table_or_adds_the_column_that_DBUpdate_ini_names()
+        {
+            Db.Fresh();
+            try
+            {
+                File.WriteAllText(StartupFile("DBUpdate.ini"), "[Database]\r\nUpdate=True\r\nCreateTable=True\r\nTableName=tbl_New\r\n");
+                Assert.True(Program.SQLiteDBUpdate());
+                File.WriteAllText(StartupFile("DBUpdate.ini"), "[Database]\r\nUpdate=True\r\nCreateTable=False\r\nTableName=tbl_New\r\nColumnName=Note\r\n");
+                Assert.True(Program.SQLiteDBUpdate());
+                Assert.Equal(1L, Db.Scalar("select count(*) from pragma_table_info('tbl_New') where name = 'Note'"));
+            }
+            finally
+            {
+                File.Delete(StartupFile("DBUpdate.ini"));
+            }
+        }
+
+        [Fact]
+        public void A_field_of_no_matching_row_is_null()
+        {
+            Db.Fresh();
+            Assert.Null(clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'None'"));
+        }
+    }
+}
