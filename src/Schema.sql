@@ -18,3 +18,6 @@ create table tbl_PrintCount (Date text, PrintCount integer, Status text, Active 
 
 create table tbl_User (UserID integer primary key autoincrement, UserName text, PasswordEncrypt text, Status text);
 create table tbl_UserAccess (UserID integer, AccessName text);
+
+create table tbl_Company (CompanyID integer primary key autoincrement, Logo text);
+insert into tbl_Company (Logo) values ('');

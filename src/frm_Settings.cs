@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -202,6 +201,13 @@ namespace ALNENIX
             cmd3.Parameters.AddWithValue("@gridsize", this.txtValue.Text.Trim());
             cmd3.ExecuteNonQuery();
             cmd3.Dispose();
+            if (this.chkUpload.Checked)
+            {
+                SQLiteCommand cmd4 = new SQLiteCommand("update tbl_Company set Logo = @logo where CompanyID = (select MAX(CompanyID) from tbl_Company)", Sys.clsAdo.CN);
+                cmd4.Parameters.AddWithValue("@logo", this.txtLogo.Text);
+                cmd4.ExecuteNonQuery();
+                cmd4.Dispose();
+            }
 
 
 

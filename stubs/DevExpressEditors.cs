@@ -1,0 +1,259 @@
+// Stand-in for DevExpress.XtraEditors: each editor is the WinForms control it looks like (a
+// TextEdit is a TextBox, a ComboBoxEdit a ComboBox, a CheckEdit a CheckBox, a SimpleButton a
+// Button, a GroupControl a GroupBox). Text, values, events, Enabled and ReadOnly are the
+// control's own; appearance, look-and-feel and mask settings are plain properties.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType
+    {
+        None,
+        DateTime,
+        DateTimeAdvancingCaret,
+        Numeric,
+        RegEx,
+        Regular,
+        Simple,
+        Custom
+    }
+
+    public enum AutoCompleteType
+    {
+        Default,
+        None,
+        Strong,
+        Optimistic
+    }
+
+    public class MaskProperties
+    {
+        public AutoCompleteType AutoComplete { get; set; }
+        public bool BeepOnError { get; set; }
+        public string EditMask { get; set; }
+        public bool IgnoreMaskBlank { get; set; }
+        public MaskType MaskType { get; set; }
+        public char PlaceHolder { get; set; }
+        public bool SaveLiteral { get; set; }
+        public bool ShowPlaceHolders { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines
+    {
+        Glyph,
+        Down,
+        Combo,
+        Close,
+        Right,
+        Left,
+        Up,
+        OK,
+        Plus,
+        Minus,
+        Redo,
+        Undo,
+        Delete,
+        Ellipsis,
+        SpinUp,
+        SpinDown,
+        SpinRight,
+        SpinLeft,
+        DropDown,
+        Clear,
+        Search,
+        Separator
+    }
+
+    public enum TextEditStyles
+    {
+        Standard,
+        DisableTextEditor,
+        HideTextEditor
+    }
+
+    public class EditorButton
+    {
+        public EditorButton()
+        {
+        }
+
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public ButtonPredefines Kind { get; set; }
+    }
+
+    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
+    {
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The settings object of an editor (its Properties).</summary>
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        protected internal Control Owner;
+
+        public string Name { get; set; }
+        public string AccessibleDescription { get; set; }
+        public string AccessibleName { get; set; }
+        public bool AutoHeight { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public string NullValuePrompt { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
+        public string NullText { get; set; }
+
+        public bool ReadOnly
+        {
+            get { return ((TextBoxBase)Owner).ReadOnly; }
+            set { ((TextBoxBase)Owner).ReadOnly = value; }
+        }
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+
+        public ComboBox.ObjectCollection Items
+        {
+            get { return ((ComboBox)Owner).Items; }
+        }
+
+        /// <summary>DisableTextEditor makes the list pick-only.</summary>
+        public TextEditStyles TextEditStyle
+        {
+            get { return ((ComboBox)Owner).DropDownStyle == ComboBoxStyle.DropDown ? TextEditStyles.Standard : TextEditStyles.DisableTextEditor; }
+            set { ((ComboBox)Owner).DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; }
+        }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public string Caption
+        {
+            get { return Owner.Text; }
+            set { Owner.Text = value; }
+        }
+
+        public string DisplayValueChecked { get; set; }
+        public string DisplayValueGrayed { get; set; }
+        public string DisplayValueUnchecked { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : TextBox
+    {
+        public TextEdit()
+        {
+            Properties = new RepositoryItemTextEdit { Owner = this };
+        }
+
+        public RepositoryItemTextEdit Properties { get; }
+    }
+
+    public class ComboBoxEdit : ComboBox
+    {
+        public ComboBoxEdit()
+        {
+            Properties = new RepositoryItemComboBox { Owner = this };
+        }
+
+        public RepositoryItemComboBox Properties { get; }
+
+        /// <summary>The chosen item, else the typed text; null when empty.</summary>
+        public object EditValue
+        {
+            get { return SelectedItem ?? (Text == "" ? null : Text); }
+            set { Text = value == null ? "" : value.ToString(); }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            EditValueChanged?.Invoke(this, e);
+        }
+    }
+
+    public class CheckEdit : CheckBox
+    {
+        public CheckEdit()
+        {
+            Properties = new RepositoryItemCheckEdit { Owner = this };
+            AutoSize = true;
+        }
+
+        public RepositoryItemCheckEdit Properties { get; }
+    }
+
+    /// <summary>Here only the base of SimpleButton.</summary>
+    public class BaseControl : Button
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public class BaseStyleControl : BaseControl
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class SimpleButton : BaseStyleControl
+    {
+    }
+
+    /// <summary>Here only the base of GroupControl.</summary>
+    public class XtraScrollableControl : GroupBox
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public class GroupControl : XtraScrollableControl, ISupportInitialize
+    {
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
