@@ -2,9 +2,10 @@ namespace ALNENIX
 {
     using System;
     using System.ComponentModel;
-    using System.Data.SqlClient;
+    using System.Data.SQLite;
     using System.Diagnostics;
     using System.Drawing;
+    using System.IO;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using Sys;
@@ -53,9 +54,9 @@ namespace ALNENIX
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     txtLocation.Text = dialog.SelectedPath;
-                    // The trailing backslash is needed because the file name is appended straight
+                    // The trailing separator is needed because the file name is appended straight
                     // onto this folder when the backup runs.
-                    txtLocation.Text = txtLocation.Text + @"\";
+                    txtLocation.Text = txtLocation.Text + Path.DirectorySeparatorChar;
                 }
             }
         }
@@ -67,19 +68,18 @@ namespace ALNENIX
 
         public void BackupDatabase(string databaseName, string userName, string password, string serverName, string destinationPath)
         {
-            SqlCommand command = new SqlCommand();
+            SQLiteCommand command = new SQLiteCommand();
             command.Connection = clsAdo.CN;
-            // With INIT overwrites any backup already in the target file, so a second backup on
-            // the same day replaces the first. SQL Server resolves the path on the server machine,
-            // not on this PC.
-            command.CommandText = "BACKUP DATABASE @databaseName TO DISK=@destinationPath with init,stats=10";
-            command.Parameters.AddWithValue("@databaseName", databaseName ?? string.Empty);
+            // VACUUM INTO writes a copy of the open database into the file. It refuses a file that
+            // already exists, so a backup made earlier the same day is deleted first and replaced.
+            command.CommandText = "VACUUM INTO @destinationPath";
             command.Parameters.AddWithValue("@destinationPath", destinationPath ?? string.Empty);
             // If the connection does not open, no backup runs and no message is shown.
             if (clsAdo.openDB())
             {
                 try
                 {
+                    File.Delete(destinationPath);
                     command.ExecuteNonQuery();
                     this.NewMessageBox.Show("Backup created successfully!", "Ok", "cancel", true, false);
                 }
@@ -120,7 +120,7 @@ namespace ALNENIX
                 {
                     // The auto-backup switch lives in the Comment column of the same
                     // 'databasePath' row that holds the folder.
-                    SqlCommand command = new SqlCommand("Update tbl_Settings set SettingValue = @location," +
+                    SQLiteCommand command = new SQLiteCommand("Update tbl_Settings set SettingValue = @location," +
                         "Comment = @autoBackup where SettingName = 'databasePath'", clsAdo.CN);
                     command.Parameters.AddWithValue("@location", txtLocation.Text.Trim());
                     command.Parameters.AddWithValue("@autoBackup", str2);
@@ -155,7 +155,7 @@ namespace ALNENIX
                 checkBox1.Checked = false;
             }
 
-            SqlConnection connection = new SqlConnection();
+            SQLiteConnection connection = new SQLiteConnection();
             connection = clsAdo.CN;
             string database = connection.Database;
             string dataSource = connection.DataSource;

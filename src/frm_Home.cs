@@ -18,6 +18,7 @@ namespace ALNENIX
             menuStrip1.Items.Add("Log Out", null, (s, e) => new frm_LogOut().Show());
             menuStrip1.Items.Add("Settings", null, (s, e) => new frm_Settings().Show());
             menuStrip1.Items.Add("Currency Converter", null, (s, e) => new frm_CurrencyConverter().Show());
+            menuStrip1.Items.Add("Database Backup", null, (s, e) => new Dbbackup().Show());
             menuStrip1.Items.Add("Support", null, (s, e) => new frm_Support().Show());
             menuStrip1.Items.Add("Exit", null, (s, e) => Close());
             Controls.Add(menuStrip1);

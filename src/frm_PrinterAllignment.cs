@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
-using Zayko.Finance.CurrencyConverter;
 using Sys;
 
 namespace ALNENIX

@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.XtraEditors: each editor is the WinForms control it looks like (a
 // TextEdit is a TextBox, a ComboBoxEdit a ComboBox, a CheckEdit a CheckBox, a SimpleButton a
-// Button, a GroupControl a GroupBox). Text, values, events, Enabled and ReadOnly are the
-// control's own; appearance, look-and-feel and mask settings are plain properties.
+// Button, a GroupControl a GroupBox, a RadioGroup a panel of radio buttons, an XtraForm a Form).
+// Text, values, events, Enabled and ReadOnly are the control's own; appearance, look-and-feel
+// and mask settings are plain properties.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -100,6 +101,18 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
     {
     }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+
+        public object Value { get; }
+        public string Description { get; }
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -173,6 +186,37 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayValueGrayed { get; set; }
         public string DisplayValueUnchecked { get; set; }
     }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RepositoryItemRadioGroup(RadioGroup owner)
+        {
+            Owner = owner;
+            Items = new RadioGroupItemCollection(owner);
+        }
+
+        public RadioGroupItemCollection Items { get; }
+    }
+
+    /// <summary>The choices of a RadioGroup; adding them adds their radio buttons.</summary>
+    public class RadioGroupItemCollection : System.Collections.Generic.List<RadioGroupItem>
+    {
+        private readonly RadioGroup owner;
+
+        public RadioGroupItemCollection(RadioGroup owner)
+        {
+            this.owner = owner;
+        }
+
+        public new void AddRange(System.Collections.Generic.IEnumerable<RadioGroupItem> items)
+        {
+            foreach (RadioGroupItem item in items)
+            {
+                Add(item);
+                owner.AddButton(item);
+            }
+        }
+    }
 }
 
 namespace DevExpress.XtraEditors
@@ -221,6 +265,67 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckEdit Properties { get; }
+
+        public object EditValue
+        {
+            get { return Checked; }
+            set { Checked = Convert.ToBoolean(value); }
+        }
+    }
+
+    /// <summary>A column of radio buttons, one per item; EditValue is the chosen item's value.</summary>
+    public class RadioGroup : Panel
+    {
+        private object editValue;
+
+        public RadioGroup()
+        {
+            Properties = new RepositoryItemRadioGroup(this);
+        }
+
+        public RepositoryItemRadioGroup Properties { get; }
+
+        /// <summary>Raised when EditValue changes to a value that is not equal to the old one.</summary>
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value))
+                {
+                    return;
+                }
+                editValue = value;
+                foreach (RadioButton button in Controls)
+                {
+                    button.Checked = Equals(((RadioGroupItem)button.Tag).Value, value);
+                }
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        internal void AddButton(RadioGroupItem item)
+        {
+            RadioButton button = new RadioButton { Text = item.Description, Tag = item, AutoSize = true };
+            button.Location = new Point(8, 4 + Controls.Count * 24);
+            button.CheckedChanged += (s, e) =>
+            {
+                if (button.Checked)
+                {
+                    EditValue = item.Value;
+                }
+            };
+            Controls.Add(button);
+        }
+    }
+
+    /// <summary>A Form with the appearance settings of the skinned forms.</summary>
+    public class XtraForm : Form
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     /// <summary>Here only the base of SimpleButton.</summary>
