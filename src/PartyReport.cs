@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using System.Data.SQLite;
 namespace ALNENIX
 {
     public partial class PartyReport : Form
@@ -21,8 +21,8 @@ namespace ALNENIX
 
         public void loadReport()
         {
-            SqlCommand cmd = new SqlCommand();
-            SqlDataReader dr;
+            SQLiteCommand cmd = new SQLiteCommand();
+            SQLiteDataReader dr;
             DataSet ds = new QC();
             try
             {

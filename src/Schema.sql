@@ -21,3 +21,7 @@ create table tbl_UserAccess (UserID integer, AccessName text);
 
 create table tbl_Company (CompanyID integer primary key autoincrement, Logo text);
 insert into tbl_Company (Logo) values ('');
+
+create table tbl_Party (PartyID integer primary key autoincrement, PartyName text);
+
+create table tbl_BankCheques (ChequeID integer primary key autoincrement, ChequeTemplateName text, ChequeNo text, IssueDate text, PartyName text, Amount real, ACPay text, ChequeStatus text, Remarks text);

@@ -14,8 +14,10 @@ namespace ALNENIX
 
         public frm_Home()
         {
-            menuStrip1 = new MenuStrip();
+            menuStrip1 = new MenuStrip { LayoutStyle = ToolStripLayoutStyle.Flow };
             menuStrip1.Items.Add("Log Out", null, (s, e) => new frm_LogOut().Show());
+            menuStrip1.Items.Add("Cheque Report", null, (s, e) => new ChequeReport().Show());
+            menuStrip1.Items.Add("Party Report", null, (s, e) => new PartyReport().Show());
             menuStrip1.Items.Add("Settings", null, (s, e) => new frm_Settings().Show());
             menuStrip1.Items.Add("Currency Converter", null, (s, e) => new frm_CurrencyConverter().Show());
             menuStrip1.Items.Add("Database Backup", null, (s, e) => new Dbbackup().Show());

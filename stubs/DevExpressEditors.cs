@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors: each editor is the WinForms control it looks like (a
-// TextEdit is a TextBox, a ComboBoxEdit a ComboBox, a CheckEdit a CheckBox, a SimpleButton a
+// TextEdit is a TextBox, a ComboBoxEdit and a LookUpEdit a ComboBox, a CheckEdit a CheckBox, a SimpleButton a
 // Button, a GroupControl a GroupBox, a RadioGroup a panel of radio buttons, an XtraForm a Form).
 // Text, values, events, Enabled and ReadOnly are the control's own; appearance, look-and-feel
 // and mask settings are plain properties.
@@ -141,9 +141,21 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         public MaskProperties Mask { get; } = new MaskProperties();
+        private string nullText;
+
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public string NullText { get; set; }
+
+        /// <summary>What a list editor shows while it has no value.</summary>
+        public string NullText
+        {
+            get { return nullText; }
+            set
+            {
+                nullText = value;
+                Owner?.Invalidate();
+            }
+        }
 
         public bool ReadOnly
         {
@@ -171,6 +183,72 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return ((ComboBox)Owner).DropDownStyle == ComboBoxStyle.DropDown ? TextEditStyles.Standard : TextEditStyles.DisableTextEditor; }
             set { ((ComboBox)Owner).DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; }
+        }
+    }
+
+    public class LookUpColumnInfo
+    {
+        public string FieldName { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+
+    public class LookUpColumnInfoCollection : System.Collections.ObjectModel.KeyedCollection<string, LookUpColumnInfo>
+    {
+        protected override string GetKeyForItem(LookUpColumnInfo item)
+        {
+            return item.FieldName;
+        }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    {
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public bool ShowHeader { get; set; }
+        public bool HideSelection { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; }
+
+        /// <summary>The rows to choose from (a DataView); binding one leaves nothing chosen.</summary>
+        public object DataSource
+        {
+            get { return ((ComboBox)Owner).DataSource; }
+            set
+            {
+                ((ComboBox)Owner).DataSource = value;
+                ((ComboBox)Owner).SelectedIndex = -1;
+            }
+        }
+
+        public string DisplayMember
+        {
+            get { return ((ComboBox)Owner).DisplayMember; }
+            set
+            {
+                ((ComboBox)Owner).DisplayMember = value;
+                ((ComboBox)Owner).SelectedIndex = -1;
+            }
+        }
+
+        public string ValueMember
+        {
+            get { return ((ComboBox)Owner).ValueMember; }
+            set
+            {
+                ((ComboBox)Owner).ValueMember = value;
+                ((ComboBox)Owner).SelectedIndex = -1;
+            }
+        }
+
+        /// <summary>Makes one column per column of the bound rows.</summary>
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            if (DataSource is System.Data.DataView view)
+            {
+                foreach (System.Data.DataColumn column in view.Table.Columns)
+                {
+                    Columns.Add(new LookUpColumnInfo { FieldName = column.ColumnName });
+                }
+            }
         }
     }
 
@@ -253,6 +331,56 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, e);
+        }
+    }
+
+    /// <summary>A pick-only list of bound rows; it shows Properties.NullText while nothing is chosen.</summary>
+    public class LookUpEdit : ComboBox
+    {
+        public LookUpEdit()
+        {
+            Properties = new RepositoryItemLookUpEdit { Owner = this };
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            DrawMode = DrawMode.OwnerDrawFixed;
+        }
+
+        public RepositoryItemLookUpEdit Properties { get; }
+
+        /// <summary>The chosen row's ValueMember value; null clears the choice.</summary>
+        public object EditValue
+        {
+            get { return SelectedIndex < 0 ? null : SelectedValue; }
+            set
+            {
+                if (value == null)
+                {
+                    SelectedIndex = -1;
+                }
+                else
+                {
+                    SelectedValue = value;
+                }
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public void ClosePopup()
+        {
+            DroppedDown = false;
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            EditValueChanged?.Invoke(this, e);
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            string text = e.Index < 0 ? Properties.NullText : GetItemText(Items[e.Index]);
+            TextRenderer.DrawText(e.Graphics, text, Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
     }
 
