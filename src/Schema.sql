@@ -25,3 +25,5 @@ insert into tbl_Company (Logo) values ('');
 create table tbl_Party (PartyID integer primary key autoincrement, PartyName text);
 
 create table tbl_BankCheques (ChequeID integer primary key autoincrement, ChequeTemplateName text, ChequeNo text, IssueDate text, PartyName text, Amount real, ACPay text, ChequeStatus text, Remarks text);
+
+create view V_Transaction as select ChequeID, ChequeNo, PartyName, IssueDate, Amount from tbl_BankCheques;

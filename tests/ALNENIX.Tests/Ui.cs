@@ -91,6 +91,25 @@ namespace ALNENIX.Tests
             return () => text;
         }
 
+        /// <summary>Answers the next open or save file dialog with the path, as a user types it and presses its button.</summary>
+        public static void AnswerFileDialog(string path)
+        {
+            When(f => f.Modal && Descendants(f).OfType<ComboBox>().Any(c => c.DropDownStyle == ComboBoxStyle.DropDown), dialog =>
+            {
+                Descendants(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Descendants(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
+            });
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in Descendants(child)) yield return grandChild;
+            }
+        }
+
         /// <summary>Lets the message loop run for a while.</summary>
         public static void Pump(int milliseconds)
         {
