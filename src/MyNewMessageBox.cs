@@ -33,13 +33,18 @@ namespace ALNENIX
 
         public DialogResult Show(string message, string firstCaption, string secondCaption, bool showFirst, bool showSecond)
         {
+            Prepare(message, firstCaption, secondCaption, showFirst, showSecond);
+            return ShowDialog();
+        }
+
+        protected void Prepare(string message, string firstCaption, string secondCaption, bool showFirst, bool showSecond)
+        {
             lblMessage.Text = message;
             btnFirst.Text = firstCaption;
             btnSecond.Text = secondCaption;
             btnFirst.Visible = showFirst;
             btnSecond.Visible = showSecond;
             AcceptButton = btnFirst;
-            return ShowDialog();
         }
 
         public DialogResult Show(string message, string firstCaption, string secondCaption, bool showFirst)

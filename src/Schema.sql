@@ -27,3 +27,9 @@ create table tbl_Party (PartyID integer primary key autoincrement, PartyName tex
 create table tbl_BankCheques (ChequeID integer primary key autoincrement, ChequeTemplateName text, ChequeNo text, IssueDate text, PartyName text, Amount real, ACPay text, ChequeStatus text, Remarks text);
 
 create view V_Transaction as select ChequeID, ChequeNo, PartyName, IssueDate, Amount from tbl_BankCheques;
+
+create table tbl_ChequeTemplate (TemplateID integer primary key autoincrement, TemplateName text, BankID integer,
+    PartyX_axis numeric, PartyY_axis numeric, DateX_axis numeric, DateY_axis numeric, ACOnlyX_axis numeric, ACOnlyY_axis numeric,
+    BearerX_axis numeric, BearerY_axis numeric, AmountX_axis numeric, AmountY_axis numeric, AmountWordsX_axis numeric, AmountWordsY_axis numeric,
+    AmountWords1X_axis numeric, AmountWords1Y_axis numeric, PayeeWidth numeric, AmountWidth numeric, WordPrefix text, WordSufix text,
+    AmountPrefix text, AmountSufix text, ChequeImage blob, Font text, Height text, Width text);

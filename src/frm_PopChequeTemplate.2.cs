@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Data.SQLite;
-using Zayko.Finance.CurrencyConverter.VBNet;
 using System.IO;
-using Sys_SQLite;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 namespace ALNENIX
@@ -18,9 +16,6 @@ namespace ALNENIX
 
         #region Flags
 
-        public bool Flag;
-        public bool FontFlag;
-        public bool ImageFlag;
         public bool TextBox_New;
 
         #endregion

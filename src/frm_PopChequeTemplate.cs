@@ -20,6 +20,10 @@ namespace ALNENIX
         private bool Flag = false;
         private bool FontFlag = false;
         private bool ImageFlag = false;
+        internal string UpdateFlag;
+        private string fontString;
+        private System.IO.MemoryStream imag;
+        private frm_ChequeTemplate ArrObj;
 
         System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
         ErrorProvider error1 = new ErrorProvider();
@@ -68,7 +72,7 @@ namespace ALNENIX
         /// Matches the exact runtime type, so a subclass of FormType is not found. Returns the
         /// first match or null when none is open.
         /// </summary>
-        public static Form IsFormAlreadyOpen(Type FormType)
+        public Form IsFormAlreadyOpen(Type FormType)
         {
             foreach (Form OpenForm in Application.OpenForms)
             {

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors: each editor is the WinForms control it looks like (a
-// TextEdit is a TextBox, a ComboBoxEdit and a LookUpEdit a ComboBox, a CheckEdit a CheckBox, a SimpleButton a
+// TextEdit and a SpinEdit are TextBoxes, a ComboBoxEdit and a LookUpEdit a ComboBox, a CheckEdit a CheckBox, a SimpleButton a
 // Button, a GroupControl a GroupBox, a RadioGroup a panel of radio buttons, an XtraForm a Form).
 // Text, values, events, Enabled and ReadOnly are the control's own; appearance, look-and-feel
 // and mask settings are plain properties.
@@ -129,22 +129,7 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-    }
-
-    public class RepositoryItemTextEdit : RepositoryItem
-    {
-        public MaskProperties Mask { get; } = new MaskProperties();
         private string nullText;
-
-        public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
 
         /// <summary>What a list editor shows while it has no value.</summary>
         public string NullText
@@ -157,6 +142,21 @@ namespace DevExpress.XtraEditors.Repository
             }
         }
 
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public string NullValuePrompt { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
+
         public bool ReadOnly
         {
             get { return ((TextBoxBase)Owner).ReadOnly; }
@@ -167,6 +167,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public bool IsFloatValue { get; set; }
+        public decimal MaxValue { get; set; }
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
@@ -301,12 +307,56 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : TextBox
     {
-        public TextEdit()
+        public TextEdit() : this(new RepositoryItemTextEdit())
         {
-            Properties = new RepositoryItemTextEdit { Owner = this };
+        }
+
+        protected TextEdit(RepositoryItemTextEdit properties)
+        {
+            properties.Owner = this;
+            Properties = properties;
         }
 
         public RepositoryItemTextEdit Properties { get; }
+    }
+
+    /// <summary>A number box: Value is its text read as a number, at most Properties.MaxValue.</summary>
+    public class SpinEdit : TextEdit
+    {
+        private string editText = "";
+
+        public SpinEdit() : base(new RepositoryItemSpinEdit())
+        {
+        }
+
+        public new RepositoryItemSpinEdit Properties
+        {
+            get { return (RepositoryItemSpinEdit)base.Properties; }
+        }
+
+        public decimal Value
+        {
+            get
+            {
+                decimal value;
+                decimal.TryParse(Text, out value);
+                return Properties.MaxValue != 0 ? Math.Min(value, Properties.MaxValue) : value;
+            }
+            set { Text = value.ToString(); }
+        }
+
+        /// <summary>Raised when the value's text really changes, from the keyboard or from code.</summary>
+        public event EventHandler EditValueChanged;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (Text != editText)
+            {
+                editText = Text;
+                EditValueChanged?.Invoke(this, e);
+            }
+        }
     }
 
     public class ComboBoxEdit : ComboBox

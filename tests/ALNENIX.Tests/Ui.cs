@@ -71,7 +71,7 @@ namespace ALNENIX.Tests
         public static Func<string> Answer(bool first)
         {
             string text = null;
-            When<MyNewMessageBox>(box =>
+            When(f => f.GetType() == typeof(MyNewMessageBox), box =>
             {
                 text = Field<Label>(box, "lblMessage").Text;
                 box.DialogResult = first ? DialogResult.Yes : DialogResult.No;
