@@ -146,7 +146,6 @@ namespace ALNENIX
                             tempData.Add("WordSufix", this.txtAmountSuffix.Text.Trim());
                             tempData.Add("AmountPrefix", this.txtNoPrefix.Text.Trim());
                             tempData.Add("AmountSufix", this.txtNoSuffix.Text.Trim());
-                            tempData.Add("ChequeImage", image.ToString());
                             tempData.Add("Height", Height.ToString());
                             tempData.Add("Width", Width.ToString());
 
@@ -173,6 +172,7 @@ namespace ALNENIX
                             try
                             {
                                 SQLiteDBHelper.Insert("tbl_ChequeTemplate", tempData);
+                                SaveChequeImage(image, Sys.clsAdo.CN.LastInsertRowId);
 
 
 
@@ -452,6 +452,10 @@ namespace ALNENIX
                         // The Tag value is formatted straight into the WHERE clause, so it must
                         // hold the numeric TemplateID of the row being edited.
                         SQLiteDBHelper.Update("tbl_ChequeTemplate", tempData, string.Format("TemplateID = {0}", this.txtTemplateName.Tag));
+                        if (image != null)
+                        {
+                            SaveChequeImage(image, this.txtTemplateName.Tag);
+                        }
 
 
 
@@ -485,6 +489,16 @@ namespace ALNENIX
             }
         }
 
+
+        /// <summary>Stores the cheque image's bytes on the template row of that TemplateID.</summary>
+        private void SaveChequeImage(byte[] image, object templateID)
+        {
+            SQLiteCommand cmdImage = new SQLiteCommand("update tbl_ChequeTemplate set ChequeImage = @image where TemplateID = @id", Sys.clsAdo.CN);
+            cmdImage.Parameters.AddWithValue("@image", image);
+            cmdImage.Parameters.AddWithValue("@id", templateID);
+            cmdImage.ExecuteNonQuery();
+            cmdImage.Dispose();
+        }
 
         /// <summary>
         /// Each LocationChanged handler mirrors a dragged control's pixel location into the X/Y

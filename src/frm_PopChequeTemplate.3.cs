@@ -13,9 +13,6 @@ namespace ALNENIX
         /// </summary>
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            // This changes the document's default settings. It does not change e.PageSettings,
-            // which the page being drawn already uses.
-            printDocument1.DefaultPageSettings.Landscape = true;
             // Empty fields are skipped, so a blank box leaves that spot on the cheque blank
             // instead of drawing an empty string.
             if (string.IsNullOrEmpty(txtPartyName.Text)) { }

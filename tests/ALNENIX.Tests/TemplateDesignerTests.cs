@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Sys;
+using Xunit;
+
+namespace ALNENIX.Tests
+{
+    public class TemplateDesignerTests
+    {
+        [Fact]
+        public void Save_inserts_a_new_template_and_saving_it_again_from_the_list_updates_it()
+        {
+            Db.Fresh();
+            string saved = null, updated = null;
+            Ui.Run(() =>
+            {
+                frm_PopChequeTemplate designer = new frm_PopChequeTemplate();
+                designer.Show();
+                designer.txtTemplateName.Text = "Bank One";
+                designer.txtChequeHeight.Text = "8";
+                designer.txtChequeWidth.Text = "17";
+                designer.txtAmountPrefix.Text = "Only";
+                Ui.Field<SpinEdit>(designer, "txtPartyNameX").Text = "150";
+                Func<string> answer = Ui.Answer(false);
+                Ui.Click(designer, "btnSave_Click");
+                saved = answer();
+
+                frm_ChequeTemplate list = new frm_ChequeTemplate();
+                list.Show();
+                Ui.Call(list, "barButtonItem3_ItemClick", list, new DevExpress.XtraBars.ItemClickEventArgs(null));
+                frm_PopChequeTemplate editor = Ui.Open<frm_PopChequeTemplate>();
+                Assert.Equal(150, editor.txtPartyName.Location.X);
+                editor.txtAmountPrefix.Text = "Only and";
+                Ui.Field<SpinEdit>(editor, "txtDateX").Text = "400";
+                answer = Ui.Answer(true);
+                Ui.Click(editor, "btnSave_Click");
+                updated = answer();
+            });
+            Assert.StartsWith("Cheque Template successfully saved!", saved);
+            Assert.StartsWith("Cheque Template updated succesfully!", updated);
+            Assert.Equal(1L, Db.Scalar("select count(*) from tbl_ChequeTemplate"));
+            Assert.Equal("Only and", clsFunctions.getfield_val("tbl_ChequeTemplate", "WordPrefix", "where TemplateName = 'Bank One'"));
+            Assert.Equal("150", clsFunctions.getfield_val("tbl_ChequeTemplate", "PartyX_axis", "where TemplateName = 'Bank One'"));
+            Assert.Equal("400", clsFunctions.getfield_val("tbl_ChequeTemplate", "DateX_axis", "where TemplateName = 'Bank One'"));
+            Assert.Equal(8 * 37.795275591, Convert.ToDouble(clsFunctions.getfield_val("tbl_ChequeTemplate", "Height", "where TemplateName = 'Bank One'")), 6);
+            Assert.Equal("blob", Db.Scalar("select typeof(ChequeImage) from tbl_ChequeTemplate"));
+        }
+
+        [Fact]
+        public void Positions_follow_pixels_centimetres_or_inches_and_reset_restores_the_defaults()
+        {
+            Db.Fresh();
+            Ui.Run(() =>
+            {
+                frm_PopChequeTemplate designer = new frm_PopChequeTemplate();
+                designer.Show();
+                Ui.Field<SpinEdit>(designer, "txtPartyNameX").Text = "150";
+                Assert.Equal(150, designer.txtPartyName.Location.X);
+                Assert.Equal("3.97", Ui.Field<TextEdit>(designer, "txtPartyXAxis").Text);
+
+                TextEdit partyY = Ui.Field<TextEdit>(designer, "txtPartyYAxis");
+                partyY.Text = "2.54";
+                Ui.Click(designer, "txtPartyYAxis_Leave");
+                Assert.Equal(96, designer.txtPartyName.Location.Y);
+
+                Ui.Field<ComboBoxEdit>(designer, "comboBox1").Text = "Inch";
+                Assert.Equal("1.04", partyY.Text);
+                partyY.Text = "2";
+                Ui.Click(designer, "txtPartyYAxis_Leave");
+                Assert.Equal(184, designer.txtPartyName.Location.Y);
+
+                Ui.Click(designer, "btnReset_Click");
+                Assert.Equal(new System.Drawing.Point(57, 101), designer.txtPartyName.Location);
+            });
+        }
+
+        [Fact]
+        public void Test_print_prints_the_fields_on_the_default_printer()
+        {
+            Db.Fresh();
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            foreach (string old in Directory.GetFiles(folder)) File.Delete(old);
+            string message = null;
+            Ui.Run(() =>
+            {
+                frm_PopChequeTemplate designer = new frm_PopChequeTemplate();
+                designer.Show();
+                designer.txtPartyName.Text = "Acme Trading";
+                designer.txtAmountinNumber.Text = "1,250.50";
+                Func<string> answer = Ui.Answer(true);
+                Ui.Click(designer, "toolStripMenuItem2_Click");
+                message = answer();
+            });
+            Assert.Equal("You don't have access to Printer Settings!", message);
+            string text = Pdf.WaitForText(folder);
+            Assert.Contains("Acme Trading", text);
+            Assert.Contains("1,250.50", text);
+            Assert.Contains("Amount in words", text);
+            Assert.Contains("DD/MM/YYYY", text);
+        }
+    }
+
+    /// <summary>Reads back what the cups-pdf printer wrote.</summary>
+    public static class Pdf
+    {
+        public static string WaitForText(string folder)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (clock.Elapsed < TimeSpan.FromSeconds(30))
+            {
+                string file = Directory.GetFiles(folder, "*.pdf").FirstOrDefault();
+                if (file != null)
+                {
+                    Thread.Sleep(1000);
+                    Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    string text = pdftotext.StandardOutput.ReadToEnd();
+                    pdftotext.WaitForExit();
+                    return text;
+                }
+                Thread.Sleep(250);
+            }
+            throw new TimeoutException("no PDF was printed into " + folder);
+        }
+    }
+}
