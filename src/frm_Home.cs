@@ -16,6 +16,8 @@ namespace ALNENIX
         {
             menuStrip1 = new MenuStrip { LayoutStyle = ToolStripLayoutStyle.Flow };
             menuStrip1.Items.Add("Log Out", null, (s, e) => new frm_LogOut().Show());
+            menuStrip1.Items.Add("New Cheque", null, (s, e) => new frm_PopCheques { isnew = true }.Show());
+            menuStrip1.Items.Add("Cheque List", null, (s, e) => new frm_Cheques().Show());
             menuStrip1.Items.Add("Cheque Templates", null, (s, e) => new frm_ChequeTemplate().Show());
             menuStrip1.Items.Add("Voucher Listing", null, (s, e) => new frm_VoucherListing().Show());
             menuStrip1.Items.Add("Cheque Report", null, (s, e) => new ChequeReport().Show());

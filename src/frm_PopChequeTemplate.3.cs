@@ -13,6 +13,15 @@ namespace ALNENIX
         /// </summary>
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            DrawFields(e, txtPartyName, txtAmountinNumber, txtAmountinWords, txtAmountinWords1, MID, Date);
+        }
+
+        /// <summary>
+        /// Draws the six fields of a cheque, each at its control's Left and Top. The cheque entry
+        /// prints through it too.
+        /// </summary>
+        internal static void DrawFields(System.Drawing.Printing.PrintPageEventArgs e, TextBoxBase txtPartyName, TextBoxBase txtAmountinNumber, TextBoxBase txtAmountinWords, TextBoxBase txtAmountinWords1, TextBoxBase MID, TextBoxBase Date)
+        {
             // Empty fields are skipped, so a blank box leaves that spot on the cheque blank
             // instead of drawing an empty string.
             if (string.IsNullOrEmpty(txtPartyName.Text)) { }
@@ -494,7 +503,6 @@ namespace ALNENIX
                 , "Width"
                 , "where TemplateName = '" + txtTemplateName.Text.Trim().Replace("'", "''") + "'"));
             printDocument1.DocumentName = "Print Document";
-            System.Drawing.Printing.Margins Margins = null;
             // Only users with "Settings" access see the alignment dialog. Everyone else gets a
             // message, and printing continues with the settings already stored.
             if (Sys.clsFunctions.HaveAccess("Settings"))
@@ -515,6 +523,24 @@ namespace ALNENIX
                 NewMessageBox.Show("You don't have access to Printer Settings!", "Ok", "Cancel", true, false);
 
             }
+            SetPrintMargins(printDocument1, getCHEQHeight, getCHEQWidth);
+            try
+            {
+                // Print raises PrintPage for each page. Any exception from printing is caught here
+                // and not reported to the user.
+                printDocument1.Print();
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Puts the stored print settings (alignment, print area, orientation) on the document as
+        /// its margins and orientation, for a cheque of that height and width in pixels. The cheque
+        /// entry prints through it too.
+        /// </summary>
+        internal static void SetPrintMargins(System.Drawing.Printing.PrintDocument printDocument1, decimal getCHEQHeight, decimal getCHEQWidth)
+        {
+            System.Drawing.Printing.Margins Margins = null;
             // Alignment is compared exactly against "Center", "Right" and "Left". Any other value
             // matches no branch, so Margins stays null when it is assigned below.
             string getPrintSettingAlignment = Sys.clsFunctions.getfield_val("tbl_Settings"
@@ -596,14 +622,6 @@ namespace ALNENIX
             // With this set, PrintPage coordinates are measured from the margin corner rather than
             // the physical page corner. That is how the margins move the whole cheque layout.
             printDocument1.OriginAtMargins = true;
-            try
-            {
-                // Print raises PrintPage for each page. Any exception from printing is caught here
-                // and not reported to the user.
-                printDocument1.Print();
-            }
-            catch { }
         }
-
     }
 }

@@ -13,7 +13,6 @@ using DevExpress.LookAndFeel;
 using Sys;
 using System.Data.SQLite;
 using System.Management;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars.Alerter;
 
 namespace ALNENIX
@@ -611,7 +610,7 @@ namespace ALNENIX
             return changeToWords(num, false);
         }
 
-        public string changeCurrencyToWords(string numb)
+        public static string changeCurrencyToWords(string numb)
         {
             return changeToWords(numb, true);
         }
@@ -631,7 +630,7 @@ namespace ALNENIX
         /// formats 1250.5 as "1250.5", so its fraction becomes "Five". Any exception leaves val
         /// empty, so failures return "".
         /// </summary>
-        private string changeToWords(string numb, bool isCurrency)
+        private static string changeToWords(string numb, bool isCurrency)
         {
             string val = "", wholeNo = numb, points = "", andStr = " ", pointStr = "";
             string endStr = "";
@@ -665,7 +664,7 @@ namespace ALNENIX
         /// 2, giving "Twelve Thousand" plus the words for "345". Zero, and strings longer than 10
         /// digits, give "".
         /// </summary>
-        private string translateWholeNumber(string number)
+        private static string translateWholeNumber(string number)
         {
             string word = "";
             try
@@ -748,7 +747,7 @@ namespace ALNENIX
             /// its tens word and its ones word, so "45" becomes "Forty Five". A leading zero such
             /// as "05" gives a null tens word, leaving " Five".
             /// </summary>
-            private string tens(string digit)
+            private static string tens(string digit)
             {
                 int digt = Convert.ToInt32(digit);
                 string name = null;
@@ -822,7 +821,7 @@ namespace ALNENIX
             /// <summary>
             /// Single digits 1 to 9. Zero and anything else give "".
             /// </summary>
-            private string ones(string digit)
+            private static string ones(string digit)
             {
                 int digt = Convert.ToInt32(digit);
                 string name = "";
@@ -862,7 +861,7 @@ namespace ALNENIX
             /// Spells each digit separately, writing "Zero" for 0, so "05" becomes " Zero Five"
             /// with a leading space.
             /// </summary>
-            private string translateCents(string cents)
+            private static string translateCents(string cents)
             {
                 string cts = "", digit = "", engOne = "";
                 for (int i = 0; i < cents.Length; i++)
@@ -881,8 +880,23 @@ namespace ALNENIX
                 return cts;
             }
 
+            /// <summary>
+            /// Shows the cheque as it would print: the cheque printer's page, filled from this
+            /// form with the chosen template.
+            /// </summary>
             private void btnPreview_Click(object sender, EventArgs e)
             {
+                if (IsChequeBookOk() && IsAmountOk())
+                {
+                    frm_ChequeMaster c_ChequeTemplate = new frm_ChequeMaster();
+                    c_ChequeTemplate.ExcludeDate = chkExcludePrinting.Checked;
+                    c_ChequeTemplate.ChequeBookID = cmbChequeTemplate.Text.Trim();
+                    c_ChequeTemplate.TemplateByBank("", FontFlag, _Font);
+                    c_ChequeTemplate.Values(txtChequeNo.Text.Trim(), dateTimePicker1.Value.Date, chkACPay.Checked, txtParty.Text, txtAmount.Text.Trim(), "");
+                    PrintPreviewDialog preview = new PrintPreviewDialog();
+                    preview.Document = c_ChequeTemplate.printDocument1;
+                    preview.ShowDialog();
+                }
             }
 
             /// <summary>
@@ -973,8 +987,6 @@ namespace ALNENIX
                                     SetAsDefaultPrinter(cmbPrinter.SelectedItem.ToString());
                                   
 
-                                    // ChequeNo is set only on this new-cheque path. The update
-                                    // path below stores whatever ChequeNo last held.
                                     ChequeNo = txtChequeNo.Text.Trim();
                                     Dictionary<string, string> values = new Dictionary<string, string>();
                                     values.Add("ChequeNo", ChequeNo);
@@ -1003,6 +1015,7 @@ namespace ALNENIX
                                 {
                                     GetID();
                                     SetAsDefaultPrinter(cmbPrinter.SelectedItem.ToString());
+                                    ChequeNo = txtChequeNo.Text.Trim();
 
 
                                     Dictionary<string, string> values = new Dictionary<string, string>();

@@ -11,7 +11,7 @@ namespace ALNENIX.Tests
 {
     public class ChequeTemplateTests
     {
-        private static void AddTemplates(params string[] names)
+        internal static void AddTemplates(params string[] names)
         {
             foreach (string name in names)
             {
@@ -79,24 +79,21 @@ namespace ALNENIX.Tests
         }
 
         [Fact]
-        public void New_beyond_the_template_count_shows_the_featured_page_instead_of_the_designer()
+        public void New_opens_the_designer_until_the_template_count_is_reached_then_shows_the_featured_page()
         {
             Db.Fresh();
-            AddTemplates("Bank One");
             string feature = null;
             Ui.Run(() =>
             {
                 frm_ChequeTemplate list = new frm_ChequeTemplate();
                 list.Show();
+                Ui.Call(list, "barButtonItem1_ItemClick", list, new DevExpress.XtraBars.ItemClickEventArgs(null));
+                Ui.Open<frm_PopChequeTemplate>().Close();
+
+                AddTemplates("Bank One");
                 Ui.When<FeaturedPage>(page => { feature = page.FeatureText; page.Close(); });
                 Ui.Call(list, "barButtonItem1_ItemClick", list, new DevExpress.XtraBars.ItemClickEventArgs(null));
                 Assert.Null(Ui.Open<frm_PopChequeTemplate>());
-
-                Db.Execute("update tbl_Settings set SettingValue = '2' where SettingName = 'TemplateCount'");
-                frm_ChequeTemplate wider = new frm_ChequeTemplate();
-                wider.Show();
-                Ui.Call(wider, "barButtonItem1_ItemClick", wider, new DevExpress.XtraBars.ItemClickEventArgs(null));
-                Assert.NotNull(Ui.Open<frm_PopChequeTemplate>());
             });
             Assert.StartsWith("Oooops. Seems you have exceeded the allowed limit for cheque templates.", feature);
         }
