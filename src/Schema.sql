@@ -33,3 +33,5 @@ create table tbl_ChequeTemplate (TemplateID integer primary key autoincrement, T
     BearerX_axis numeric, BearerY_axis numeric, AmountX_axis numeric, AmountY_axis numeric, AmountWordsX_axis numeric, AmountWordsY_axis numeric,
     AmountWords1X_axis numeric, AmountWords1Y_axis numeric, PayeeWidth numeric, AmountWidth numeric, WordPrefix text, WordSufix text,
     AmountPrefix text, AmountSufix text, ChequeImage blob, Font text, Height text, Width text);
+
+create table tbl_EventLog (EventID integer primary key autoincrement, EventName text, Name text, ObjectName text, ObjectID text, Remarks text, Date text, UserID text);

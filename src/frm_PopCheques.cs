@@ -1277,15 +1277,32 @@ namespace ALNENIX
 
         private void btnStoppedPayment_Click(object sender, EventArgs e)
         {
+            OpenRemarks("Stop Payment");
         }
 
         private void btnReturnCheque_Click(object sender, EventArgs e)
         {
+            OpenRemarks("Returned");
         }
 
         private void btnCancelCheque_Click(object sender, EventArgs e)
         {
+            OpenRemarks("Cancelled");
+        }
 
+        /// <summary>
+        /// Asks for the remark of the action on the open cheque; applying it stores the action as
+        /// the cheque's status.
+        /// </summary>
+        private void OpenRemarks(string action)
+        {
+            frm_Remarks remarks = new frm_Remarks();
+            remarks.Active = action;
+            remarks.FormName = "Cheque";
+            remarks.fk = Convert.ToString(txtAmount.Tag);
+            remarks.TransactionName = txtChequeNo.Text.Trim();
+            remarks.btnInActive.Text = action;
+            remarks.Show();
         }
 
         private void btnViewLast_Click(object sender, EventArgs e)
