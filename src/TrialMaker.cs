@@ -24,7 +24,6 @@ namespace ALNENIX
         private readonly string softwareName;
         private readonly string regFilePath;
         private readonly string hideFilePath;
-        private readonly string contactText;
         private readonly int trialDays;
         private readonly int trialRuns;
         private readonly string baseString;
@@ -36,7 +35,6 @@ namespace ALNENIX
             this.softwareName = softwareName;
             this.regFilePath = regFilePath;
             this.hideFilePath = hideFilePath;
-            this.contactText = contactText;
             this.trialDays = trialDays;
             this.trialRuns = trialRuns;
             this.baseString = baseString;

@@ -51,9 +51,7 @@ namespace ALNENIX.Tests
         public void Save_and_print_issues_the_cheque_prints_it_and_lowers_the_quota()
         {
             Prepare(3);
-            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            Directory.CreateDirectory(folder);
-            foreach (string old in Directory.GetFiles(folder)) File.Delete(old);
+            string folder = Pdf.EmptyFolder();
             Ui.Run(() =>
             {
                 frm_PopCheques entry = NewCheque("000102", "Acme Trading", "1250.50");

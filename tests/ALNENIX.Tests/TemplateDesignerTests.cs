@@ -83,9 +83,7 @@ namespace ALNENIX.Tests
         public void Test_print_prints_the_fields_on_the_default_printer()
         {
             Db.Fresh();
-            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            Directory.CreateDirectory(folder);
-            foreach (string old in Directory.GetFiles(folder)) File.Delete(old);
+            string folder = Pdf.EmptyFolder();
             string message = null;
             Ui.Run(() =>
             {
@@ -109,6 +107,15 @@ namespace ALNENIX.Tests
     /// <summary>Reads back what the cups-pdf printer wrote.</summary>
     public static class Pdf
     {
+        /// <summary>The cups-pdf printer's folder (~/PDF), emptied so the next print is the only file in it.</summary>
+        public static string EmptyFolder()
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            foreach (string old in Directory.GetFiles(folder)) File.Delete(old);
+            return folder;
+        }
+
         public static string WaitForText(string folder)
         {
             Stopwatch clock = Stopwatch.StartNew();
