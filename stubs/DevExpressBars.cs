@@ -141,11 +141,6 @@ namespace DevExpress.XtraBars
             return button;
         }
 
-        internal void ReleaseButtons()
-        {
-            buttons.Clear();
-        }
-
         internal void UpdateButtons()
         {
             foreach (ToolStripButton button in buttons)
@@ -300,8 +295,6 @@ namespace DevExpress.XtraBars
 
     public class BarManager : Component, ISupportInitialize
     {
-        private readonly List<ToolStrip> strips = new List<ToolStrip>();
-
         public BarManager()
         {
         }
@@ -336,22 +329,9 @@ namespace DevExpress.XtraBars
         /// <summary>A ToolStrip on the Form for each Bar, the first bar outermost.</summary>
         private void BuildToolbars()
         {
-            foreach (ToolStrip strip in strips)
-            {
-                strip.Parent?.Controls.Remove(strip);
-                strip.Dispose();
-            }
-            strips.Clear();
             if (Form == null)
             {
                 return;
-            }
-            foreach (Bar bar in Bars)
-            {
-                foreach (LinkPersistInfo link in bar.LinksPersistInfo)
-                {
-                    link.Item.ReleaseButtons();
-                }
             }
             // The control added last is docked first, so the bars go in from the last one.
             for (int i = Bars.Count - 1; i >= 0; i--)
@@ -362,7 +342,6 @@ namespace DevExpress.XtraBars
                 {
                     strip.Items.Add(link.Item.CreateButton(link.PaintStyle));
                 }
-                strips.Add(strip);
                 Form.Controls.Add(strip);
             }
         }

@@ -187,20 +187,19 @@ namespace DevExpress.XtraGrid
         /// <summary>Shows the MainView's columns (in VisibleIndex order) over the bound rows.</summary>
         internal void RefreshView()
         {
-            ColumnView view = mainView as ColumnView;
             GridView gridView = mainView as GridView;
             ReadOnly = gridView == null || !gridView.OptionsBehavior.Editable;
             MultiSelect = gridView != null && gridView.OptionsSelection.MultiSelect;
 
             object source = DataSource;
-            DataTable table = Data?.Table;
+            List<GridColumn> columns = ShownColumns();
             rebuilding = true;
             try
             {
                 // Unbound while the columns change, then bound again to the new columns.
                 DataSource = null;
                 Columns.Clear();
-                foreach (GridColumn column in view != null ? view.ShownColumns(table) : ColumnView.TableColumns(table))
+                foreach (GridColumn column in columns)
                 {
                     Columns.Add(CreateGridColumn(column));
                 }
@@ -213,12 +212,20 @@ namespace DevExpress.XtraGrid
             ApplyFilter();
         }
 
+        /// <summary>The MainView's shown columns; every field of the bound rows when it has no columns.</summary>
+        internal List<GridColumn> ShownColumns()
+        {
+            ColumnView view = mainView as ColumnView;
+            DataTable table = Data?.Table;
+            return view != null ? view.ShownColumns(table) : ColumnView.TableColumns(table);
+        }
+
         private static DataGridViewColumn CreateGridColumn(GridColumn column)
         {
             DataGridViewColumn gridColumn = new DataGridViewTextBoxColumn();
             gridColumn.Name = column.Name ?? column.FieldName;
             gridColumn.DataPropertyName = column.FieldName;
-            gridColumn.HeaderText = column.Caption ?? column.FieldName;
+            gridColumn.HeaderText = column.HeaderText;
             gridColumn.FillWeight = Math.Max(1, Math.Min(column.Width, 10000));
             gridColumn.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
             gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
@@ -339,11 +346,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             DataView data = IsShown ? GridControl.Data : null;
-            if (data == null || column == null || rowHandle < 0 || rowHandle >= data.Count || !data.Table.Columns.Contains(column.FieldName ?? ""))
+            if (data == null || column == null || rowHandle < 0 || rowHandle >= data.Count)
             {
                 return null;
             }
-            return data[rowHandle][column.FieldName];
+            return column.ValueIn(data[rowHandle]);
         }
 
         public BaseExportLink CreateExportLink(ExportTxtProvider provider)
@@ -679,7 +686,6 @@ namespace DevExpress.XtraGrid.Columns
             set { fieldName = value; Changed(); }
         }
 
-        /// <summary>The header text; the FieldName when not set.</summary>
         public string Caption
         {
             get { return caption; }
@@ -730,6 +736,18 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
+        /// <summary>The header text: the Caption, or the FieldName when no Caption is set.</summary>
+        internal string HeaderText
+        {
+            get { return caption ?? fieldName; }
+        }
+
+        /// <summary>The row's value of this column's field; null when the row has no such field.</summary>
+        internal object ValueIn(DataRowView row)
+        {
+            return row.Row.Table.Columns.Contains(fieldName ?? "") ? row[fieldName] : null;
+        }
+
         internal void SetLayout(int index, int columnWidth)
         {
             visibleIndex = index;
@@ -766,10 +784,10 @@ namespace DevExpress.XtraGrid.Export
             {
                 List<GridColumn> columns = view.ShownColumns(view.GridControl?.Data?.Table);
                 StringBuilder text = new StringBuilder();
-                text.AppendLine(string.Join(provider.Separator, columns.Select(c => Quote(c.Caption ?? c.FieldName))));
+                text.AppendLine(string.Join(provider.Separator, columns.Select(c => Quote(c.HeaderText))));
                 foreach (DataRowView row in view.ShownRows())
                 {
-                    text.AppendLine(string.Join(provider.Separator, columns.Select(c => Quote(row.Row.Table.Columns.Contains(c.FieldName ?? "") ? c.DisplayFormat.Format(row[c.FieldName]) : ""))));
+                    text.AppendLine(string.Join(provider.Separator, columns.Select(c => Quote(c.DisplayFormat.Format(c.ValueIn(row))))));
                 }
                 File.WriteAllText(provider.FileName, text.ToString(), Encoding.UTF8);
             }

@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using MiniExcelLibs;
 
 namespace DevExpress.XtraGrid
@@ -12,13 +11,12 @@ namespace DevExpress.XtraGrid
     {
         public void ExportToXlsx(string filePath)
         {
-            ColumnView view = MainView as ColumnView;
             DataView data = Data;
-            List<GridColumn> columns = view != null ? view.ShownColumns(data?.Table) : ColumnView.TableColumns(data?.Table);
+            List<GridColumn> columns = ShownColumns();
             DataTable sheet = new DataTable("Sheet1");
             foreach (GridColumn column in columns)
             {
-                string header = column.Caption ?? column.FieldName;
+                string header = column.HeaderText;
                 string name = header;
                 for (int n = 2; sheet.Columns.Contains(name); n++)
                 {
@@ -32,8 +30,7 @@ namespace DevExpress.XtraGrid
                 object[] values = new object[columns.Count];
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    string field = columns[i].FieldName ?? "";
-                    values[i] = data.Table.Columns.Contains(field) ? data[r][field] : null;
+                    values[i] = columns[i].ValueIn(data[r]);
                 }
                 sheet.Rows.Add(values);
             }

@@ -19,12 +19,7 @@ namespace System.Management
 
     public class ManagementBaseObject : IDisposable
     {
-        internal readonly Dictionary<string, PropertyData> values = new Dictionary<string, PropertyData>();
-
-        public Dictionary<string, PropertyData> Properties
-        {
-            get { return values; }
-        }
+        public Dictionary<string, PropertyData> Properties { get; } = new Dictionary<string, PropertyData>();
 
         public void Dispose()
         {
@@ -56,7 +51,7 @@ namespace System.Management
             lpoptions.StandardOutput.ReadToEnd();
             lpoptions.WaitForExit();
             ManagementBaseObject result = new ManagementBaseObject();
-            result.values["ReturnValue"] = new PropertyData((uint)lpoptions.ExitCode);
+            result.Properties["ReturnValue"] = new PropertyData((uint)lpoptions.ExitCode);
             return result;
         }
     }

@@ -40,14 +40,7 @@ namespace Sys
         /// <summary>How many rows of the table match the condition (a where clause), or all rows when withCondition is false.</summary>
         public static long table_getcount(string table, string condition, bool withCondition)
         {
-            if (!clsAdo.openDB())
-            {
-                return 0;
-            }
-            SQLiteCommand cmd = new SQLiteCommand("select count(*) from " + table + (withCondition ? " " + condition : ""), clsAdo.CN);
-            long count = Convert.ToInt64(cmd.ExecuteScalar());
-            cmd.Dispose();
-            return count;
+            return Convert.ToInt64(getfield_val(table, "count(*)", withCondition ? condition : ""));
         }
 
         /// <summary>True when the logged-in user holds the named right.</summary>

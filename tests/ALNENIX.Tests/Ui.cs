@@ -113,18 +113,13 @@ namespace ALNENIX.Tests
         /// <summary>Lets the message loop run for a while.</summary>
         public static void Pump(int milliseconds)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            PumpUntil(() => false, milliseconds);
         }
 
-        /// <summary>Pumps until the condition holds (at most ten seconds).</summary>
-        public static void PumpUntil(Func<bool> condition)
+        /// <summary>Pumps until the condition holds (at most ten seconds, or the time given).</summary>
+        public static void PumpUntil(Func<bool> condition, int milliseconds = 10000)
         {
-            DateTime end = DateTime.Now.AddSeconds(10);
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
             while (!condition() && DateTime.Now < end)
             {
                 Application.DoEvents();
