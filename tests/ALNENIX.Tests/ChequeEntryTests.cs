@@ -88,8 +88,8 @@ namespace ALNENIX.Tests
         public void A_cheque_opened_from_the_list_and_saved_updates_its_row()
         {
             Prepare(3);
-            Db.Execute("insert into tbl_BankCheques (ChequeTemplateName, ChequeNo, IssueDate, PartyName, Amount, ACPay, ChequeStatus, Remarks) values " +
-                "('Bank One', '000200', '2026-01-01', 'Other', 5, 'False', 'Drafted', ''), ('Bank One', '000201', '" + DateTime.Today.ToString("yyyy-MM-dd") + "', 'Acme', 99, 'True', 'Drafted', '')");
+            Db.AddCheque("Bank One", "000200", "2026-01-01", "Other", "5", "False", "Drafted");
+            Db.AddCheque("Bank One", "000201", DateTime.Today.ToString("yyyy-MM-dd"), "Acme", "99", "True", "Drafted");
             Ui.Run(() =>
             {
                 frm_Cheques list = new frm_Cheques();

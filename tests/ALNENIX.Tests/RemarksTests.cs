@@ -10,8 +10,7 @@ namespace ALNENIX.Tests
     {
         private static void AddCheque()
         {
-            Db.Execute("insert into tbl_BankCheques (ChequeTemplateName, ChequeNo, IssueDate, PartyName, Amount, ACPay, ChequeStatus, Remarks) values " +
-                "('Bank One', '000301', '" + DateTime.Today.ToString("yyyy-MM-dd") + "', 'Acme', 99, 'True', 'Issued', '')");
+            Db.AddCheque("Bank One", "000301", DateTime.Today.ToString("yyyy-MM-dd"), "Acme", "99", "True", "Issued");
         }
 
         [Fact]

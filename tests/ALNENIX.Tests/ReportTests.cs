@@ -19,7 +19,7 @@ namespace ALNENIX.Tests
 
         private static void AddCheque(string no, string date, string party, string amount, string status)
         {
-            Db.Execute("insert into tbl_BankCheques (ChequeTemplateName, ChequeNo, IssueDate, PartyName, Amount, ACPay, ChequeStatus) values ('T', '" + no + "', '" + date + "', '" + party + "', " + amount + ", 'True', '" + status + "')");
+            Db.AddCheque("T", no, date, party, amount, "True", status);
         }
 
         [Fact]

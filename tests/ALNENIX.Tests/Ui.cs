@@ -178,6 +178,13 @@ namespace ALNENIX.Tests
             }
         }
 
+        /// <summary>Adds a cheque to tbl_BankCheques.</summary>
+        public static void AddCheque(string template, string no, string date, string party, string amount, string acPay, string status)
+        {
+            Execute("insert into tbl_BankCheques (ChequeTemplateName, ChequeNo, IssueDate, PartyName, Amount, ACPay, ChequeStatus) values ('" +
+                template + "', '" + no + "', '" + date + "', '" + party + "', " + amount + ", '" + acPay + "', '" + status + "')");
+        }
+
         public static void Execute(string sql)
         {
             using (SQLiteCommand cmd = new SQLiteCommand(sql, clsAdo.CN))

@@ -12,8 +12,8 @@ namespace ALNENIX.Tests
     {
         private static void AddCheques()
         {
-            Db.Execute("insert into tbl_BankCheques (ChequeTemplateName, ChequeNo, IssueDate, PartyName, Amount, ACPay, ChequeStatus) values " +
-                "('T', '000101', '2026-01-05', 'Acme', 1250.5, 'True', 'Issued'), ('T', '000102', '2026-01-06', 'Globex, Inc', 99, 'False', 'Drafted')");
+            Db.AddCheque("T", "000101", "2026-01-05", "Acme", "1250.5", "True", "Issued");
+            Db.AddCheque("T", "000102", "2026-01-06", "Globex, Inc", "99", "False", "Drafted");
         }
 
         [Fact]
