@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 using System.Text;
 
 namespace Sys
@@ -12,14 +11,14 @@ namespace Sys
             return Environment.MachineName + "-" + Environment.ProcessorCount;
         }
 
-        /// <summary>The activation key that belongs to a serial.</summary>
+        /// <summary>
+        /// The activation key that belongs to a serial. The seller's key scheme is not part of this
+        /// source, and a licence check makes no key of its own: no key is made, so no [Register] ID
+        /// in Settings.ini matches and the activation check refuses.
+        /// </summary>
         public static string GetActivationKey(string serial)
         {
-            using (SHA256 sha = SHA256.Create())
-            {
-                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(clsApp.app_name + serial));
-                return BitConverter.ToString(hash, 0, 10);
-            }
+            return null;
         }
 
         /// <summary>A stored password (tbl_User.PasswordEncrypt, Base64 text) as typed; "" for none.</summary>

@@ -46,18 +46,61 @@ namespace ALNENIX.Tests
         public void Login_without_an_activation_key_is_refused_and_closes()
         {
             Db.Fresh();
-            Ui.Run(() =>
+            string settings = File.ReadAllText(StartupFile("Settings.ini"));
+            File.WriteAllText(StartupFile("Settings.ini"), settings + "\r\n[Register]\r\nID=" + clsEncrypt.GetSerial() + "\r\n");
+            try
             {
-                frm_Home home = new frm_Home();
-                home.Show();
-                Func<string> message = Ui.AnswerMessageBox();
-                home.menuStrip1.Items.Cast<ToolStripItem>().First(i => i.Text == "Log Out").PerformClick();
-                Ui.PumpUntil(() => message() != null);
-                Ui.Pump(200);
-                Assert.StartsWith("Your activation key is wrong", message());
-                frm_LogOut login = Ui.Open<frm_LogOut>();
-                Assert.True(login == null || !login.Visible, "visible=" + login?.Visible + " disposed=" + login?.IsDisposed);
-            });
+                Ui.Run(() =>
+                {
+                    frm_Home home = new frm_Home();
+                    home.Show();
+                    Func<string> message = Ui.AnswerMessageBox();
+                    home.menuStrip1.Items.Cast<ToolStripItem>().First(i => i.Text == "Log Out").PerformClick();
+                    Ui.PumpUntil(() => message() != null);
+                    Ui.Pump(200);
+                    Assert.StartsWith("Your activation key is wrong", message());
+                    frm_LogOut login = Ui.Open<frm_LogOut>();
+                    Assert.True(login == null || !login.Visible, "visible=" + login?.Visible + " disposed=" + login?.IsDisposed);
+                });
+            }
+            finally
+            {
+                File.WriteAllText(StartupFile("Settings.ini"), settings);
+            }
+        }
+
+        [Fact]
+        public void Login_checks_the_password_then_marks_the_user_online_with_its_rights()
+        {
+            string database = Db.Fresh();
+            Db.Execute("insert into tbl_User (UserName, PasswordEncrypt, Status) values ('clerk', '" + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("secret")) + "', 'Offline')");
+            Db.Execute("insert into tbl_UserAccess (UserID, AccessName) values (1, 'Return Cheque'), (1, 'Cancel Cheque')");
+            string settings = File.ReadAllText(StartupFile("Settings.ini"));
+            File.WriteAllText(StartupFile("Settings.ini"), "[Database]\r\nPath=" + database + "\r\n");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frm_LogOut login = new frm_LogOut();
+                    typeof(frm_LogOut).GetField("chance", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(login, 3);
+                    login.txtUserName.Text = "clerk";
+                    login.txtPassword.Text = "wrong";
+                    Func<string> message = Ui.AnswerMessageBox();
+                    Ui.Click(login, "btnConnect_Click_1");
+                    Assert.Equal("Invalid username or password", message());
+                    Assert.Null(clsFunctions.AccessList);
+
+                    login.txtPassword.Text = "secret";
+                    Ui.Click(login, "btnConnect_Click_1");
+                    Assert.Equal("Online", clsFunctions.getfield_val("tbl_User", "Status", "where UserName = 'clerk'"));
+                    Assert.True(clsFunctions.HaveAccess("Return Cheque") && clsFunctions.HaveAccess("Cancel Cheque"));
+                });
+            }
+            finally
+            {
+                clsFunctions.AccessList = null;
+                File.WriteAllText(StartupFile("Settings.ini"), settings);
+            }
         }
 
         [Fact]
