@@ -22,9 +22,10 @@ create table tbl_UserAccess (UserID integer, AccessName text);
 create table tbl_Company (CompanyID integer primary key autoincrement, Logo text);
 insert into tbl_Company (Logo) values ('');
 
-create table tbl_Party (PartyID integer primary key autoincrement, PartyName text);
-
 create table tbl_BankCheques (ChequeID integer primary key autoincrement, ChequeTemplateName text, ChequeNo text, IssueDate text, PartyName text, Amount real, ACPay text, ChequeStatus text, Remarks text);
+
+-- The parties are the payees of the cheques: each PartyName once, with the first cheque's id.
+create view tbl_Party as select cast(min(ChequeID) as integer) as PartyID, PartyName from tbl_BankCheques group by PartyName;
 
 create view V_Transaction as select ChequeID, ChequeNo, PartyName, IssueDate, Amount from tbl_BankCheques;
 

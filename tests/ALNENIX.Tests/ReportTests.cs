@@ -86,14 +86,16 @@ namespace ALNENIX.Tests
         public void The_party_report_lists_the_parties_with_the_company_logo_path()
         {
             Db.Fresh();
-            Db.Execute("insert into tbl_Party (PartyName) values ('Acme'), ('Globex')");
+            AddCheque("000101", "02-Mar-2026", "Globex", "10", "PDC");
+            AddCheque("000102", "03-Mar-2026", "Acme", "20", "PDC");
+            AddCheque("000103", "04-Mar-2026", "Globex", "30", "PDC");
             Db.Execute("update tbl_Company set Logo = '/srv/logo.jpg'");
             Ui.Run(() =>
             {
                 PartyReport report = new PartyReport();
                 report.Show();
                 var shown = Shown(Ui.Field<ReportViewer>(report, "reportViewer1"), "PartyName");
-                Assert.Equal(new[] { "Acme", "Globex" }, shown.values);
+                Assert.Equal(new[] { "Acme", "Globex" }, shown.values.OrderBy(v => v));
                 Assert.Contains("Path: file:////srv/logo.jpg", shown.header);
             });
         }
