@@ -292,6 +292,7 @@ namespace ALNENIX
                 decimal ChequeHeight = Convert.ToDecimal(readerChequeTemplate["Height"]) / Convert.ToDecimal("37.795275591");
                 decimal ChequeWidth = Convert.ToDecimal(readerChequeTemplate["Width"]) / Convert.ToDecimal("37.795275591");
                 string Font = readerChequeTemplate["Font"].ToString();
+                byte[] ChequeImage = readerChequeTemplate["ChequeImage"] as byte[];
                 // The reader is closed before the editor is filled, so the shared connection is
                 // free for the editor's own queries.
                 readerChequeTemplate.Close();
@@ -309,6 +310,12 @@ namespace ALNENIX
                 pctemplate.txtAmountinNumber.Location = new Point(Convert.ToInt16(AmountX_Axis), Convert.ToInt16(AmountY_Axis));
                 pctemplate.MID.Location = new Point(Convert.ToInt16(MIDX_Axis), Convert.ToInt16(MIDY_Axis));
                 pctemplate.Date.Location = new Point(Convert.ToInt16(DateX_Axis), Convert.ToInt16(DateY_Axis));
+                pctemplate.picBoxCross.Location = new Point(Convert.ToInt16(BearerX_Axis), Convert.ToInt16(BearerY_Axis));
+                if (ChequeImage != null)
+                {
+                    pctemplate.imag = new System.IO.MemoryStream(ChequeImage);
+                    pctemplate.groupBox2.BackgroundImage = Image.FromStream(pctemplate.imag);
+                }
 
                 pctemplate.txtPartyName.Width = Convert.ToInt16(PayeeWidth);
                 pctemplate.txtAmountinWords.Width = Convert.ToInt16(AmountWidth);

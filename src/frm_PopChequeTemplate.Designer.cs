@@ -1551,13 +1551,13 @@ namespace ALNENIX
         private Panel panel1;
         private Lyquidity.UtilityLibrary.Controls.RulerControl rulerControl2;
         private Lyquidity.UtilityLibrary.Controls.RulerControl rulerControl1;
-        private GroupBox groupBox2;
+        internal GroupBox groupBox2;
         internal ZBobb.AlphaBlendTextBox MID;
         internal ZBobb.AlphaBlendTextBox txtAmountinWords;
         internal ZBobb.AlphaBlendTextBox txtPartyName;
         internal ZBobb.AlphaBlendTextBox txtAmountinWords1;
         internal ZBobb.AlphaBlendTextBox txtAmountinNumber;
-        private PictureBox picBoxCross;
+        internal PictureBox picBoxCross;
         internal ZBobb.AlphaBlendTextBox Date;
         private Label label33;
         private Panel panel2;

@@ -22,7 +22,7 @@ namespace ALNENIX
         private bool ImageFlag = false;
         internal string UpdateFlag;
         private string fontString;
-        private System.IO.MemoryStream imag;
+        internal System.IO.MemoryStream imag;
         private frm_ChequeTemplate ArrObj;
 
         System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
@@ -250,13 +250,6 @@ namespace ALNENIX
             txtCrossYAxis.Text = "";
             txtACPayXAxis.Text = "";
             txtACPayYAxis.Text = "";
-            ControlMover.Init(this.Date);
-            ControlMover.Init(this.txtAmountinWords);
-            ControlMover.Init(this.txtPartyName);
-            ControlMover.Init(this.txtAmountinWords1);
-            ControlMover.Init(this.txtAmountinNumber);
-            ControlMover.Init(this.MID);
-            ControlMover.Init(this.picBoxCross);
             Flag = true;
             SizeFlag = true;
             // Disposing the providers clears any error icons. IsOk still calls these same
@@ -284,13 +277,11 @@ namespace ALNENIX
                 // new Bitmap keeps the chosen file open for as long as the bitmap lives.
                 Bitmap b = new Bitmap(ImageName);
                 groupBox2.BackgroundImage = b;
+                ImageFlag = true;
             }
             ofd.AddExtension = true;
             ofd.CheckFileExists = true;
             ofd.CheckPathExists = true;
-            // Set even when the dialog is cancelled, so ImageFlag true does not mean that an image
-            // was chosen.
-            ImageFlag = true;
         }
 
         private void btnResetImage_Click(object sender, EventArgs e)

@@ -1302,7 +1302,9 @@ namespace ALNENIX
             remarks.fk = Convert.ToString(txtAmount.Tag);
             remarks.TransactionName = txtChequeNo.Text.Trim();
             remarks.btnInActive.Text = action;
-            remarks.Show();
+            remarks.Show(this);
+            // Mono keeps an owned form open when its owner closes, so the remarks close with the cheque here.
+            FormClosed += delegate { remarks.Close(); };
         }
 
         private void btnViewLast_Click(object sender, EventArgs e)

@@ -69,8 +69,8 @@ namespace ALNENIX
             bool flag = true;
             if (this.txtSign.Text == "")
             {
-                this.error.SetIconAlignment(this.txtDecimalPart, ErrorIconAlignment.MiddleRight);
-                this.error.SetError(this.txtDecimalPart, "Symbol is mandatory!");
+                this.error.SetIconAlignment(this.txtSign, ErrorIconAlignment.MiddleRight);
+                this.error.SetError(this.txtSign, "Symbol is mandatory!");
                 flag = false;
             }
             else if (this.txtDecimalPart.Text == "")

@@ -48,7 +48,7 @@ namespace ALNENIX.Tests
                 Ui.Field<TextEdit>(form, "txtSign").Text = "";
                 Ui.Field<TextEdit>(form, "txtValue").Text = "50";
                 Ui.Click(form, "buttonAdd_Click");
-                Assert.Equal("Symbol is mandatory!", Ui.Field<ErrorProvider>(form, "error").GetError(Ui.Field<TextEdit>(form, "txtDecimalPart")));
+                Assert.Equal("Symbol is mandatory!", Ui.Field<ErrorProvider>(form, "error").GetError(Ui.Field<TextEdit>(form, "txtSign")));
                 Assert.Null(Ui.Open<MyNewMessageBox>());
             });
             Assert.Equal("100", clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'"));

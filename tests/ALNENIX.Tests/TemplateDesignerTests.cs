@@ -16,16 +16,25 @@ namespace ALNENIX.Tests
         public void Save_inserts_a_new_template_and_saving_it_again_from_the_list_updates_it()
         {
             Db.Fresh();
+            string cheque = Path.Combine(Path.GetTempPath(), "alnenix-cheque-" + Guid.NewGuid().ToString("N") + ".jpg");
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(40, 20))
+            {
+                bitmap.Save(cheque, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
             string saved = null, updated = null;
             Ui.Run(() =>
             {
                 frm_PopChequeTemplate designer = new frm_PopChequeTemplate();
                 designer.Show();
+                Ui.AnswerFileDialog(cheque);
+                Ui.Click(designer, "btnSelectImage_Click");
                 designer.txtTemplateName.Text = "Bank One";
                 designer.txtChequeHeight.Text = "8";
                 designer.txtChequeWidth.Text = "17";
                 designer.txtAmountPrefix.Text = "Only";
                 Ui.Field<SpinEdit>(designer, "txtPartyNameX").Text = "150";
+                Ui.Field<SpinEdit>(designer, "txtCrossY").Text = "30";
+                Ui.Field<SpinEdit>(designer, "txtCrossX").Text = "250";
                 Func<string> answer = Ui.Answer(false);
                 Ui.Click(designer, "btnSave_Click");
                 saved = answer();
@@ -35,6 +44,8 @@ namespace ALNENIX.Tests
                 Ui.Call(list, "barButtonItem3_ItemClick", list, new DevExpress.XtraBars.ItemClickEventArgs(null));
                 frm_PopChequeTemplate editor = Ui.Open<frm_PopChequeTemplate>();
                 Assert.Equal(150, editor.txtPartyName.Location.X);
+                Assert.Equal(new System.Drawing.Point(250, 30), editor.picBoxCross.Location);
+                Assert.Equal(new System.Drawing.Size(40, 20), editor.groupBox2.BackgroundImage.Size);
                 editor.txtAmountPrefix.Text = "Only and";
                 Ui.Field<SpinEdit>(editor, "txtDateX").Text = "400";
                 answer = Ui.Answer(true);
@@ -48,7 +59,9 @@ namespace ALNENIX.Tests
             Assert.Equal("150", clsFunctions.getfield_val("tbl_ChequeTemplate", "PartyX_axis", "where TemplateName = 'Bank One'"));
             Assert.Equal("400", clsFunctions.getfield_val("tbl_ChequeTemplate", "DateX_axis", "where TemplateName = 'Bank One'"));
             Assert.Equal(8 * 37.795275591, Convert.ToDouble(clsFunctions.getfield_val("tbl_ChequeTemplate", "Height", "where TemplateName = 'Bank One'")), 6);
-            Assert.Equal("blob", Db.Scalar("select typeof(ChequeImage) from tbl_ChequeTemplate"));
+            Assert.Equal("250", clsFunctions.getfield_val("tbl_ChequeTemplate", "BearerX_axis", "where TemplateName = 'Bank One'"));
+            Assert.Equal("30", clsFunctions.getfield_val("tbl_ChequeTemplate", "BearerY_axis", "where TemplateName = 'Bank One'"));
+            Assert.Equal(File.ReadAllBytes(cheque), (byte[])Db.Scalar("select ChequeImage from tbl_ChequeTemplate"));
         }
 
         [Fact]
