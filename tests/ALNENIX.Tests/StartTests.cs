@@ -16,13 +16,26 @@ namespace ALNENIX.Tests
             return Path.Combine(Application.StartupPath, name);
         }
 
+        /// <summary>Runs the test with Settings.ini holding the text, then puts the file back.</summary>
+        private static void WithSettings(string text, Action test)
+        {
+            string settings = File.ReadAllText(StartupFile("Settings.ini"));
+            File.WriteAllText(StartupFile("Settings.ini"), text);
+            try
+            {
+                test();
+            }
+            finally
+            {
+                File.WriteAllText(StartupFile("Settings.ini"), settings);
+            }
+        }
+
         [Fact]
         public void Start_in_trial_records_the_trial_the_month_quota_and_shows_home()
         {
-            string settings = File.ReadAllText(StartupFile("Settings.ini"));
             string database = Path.Combine(Path.GetTempPath(), "alnenix-start-" + Guid.NewGuid().ToString("N") + ".db");
-            File.WriteAllText(StartupFile("Settings.ini"), "[Database]\r\nPath=" + database + "\r\n");
-            try
+            WithSettings("[Database]\r\nPath=" + database + "\r\n", () =>
             {
                 bool homeShown = false;
                 Ui.Run(() =>
@@ -35,38 +48,25 @@ namespace ALNENIX.Tests
                 Assert.Equal("1", clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'TemplateCount'"));
                 string month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).ToString("dd-MMM-yyyy");
                 Assert.Equal("3", clsFunctions.getfield_val("tbl_PrintCount", "PrintCount", "where Date = '" + month + "'"));
-            }
-            finally
-            {
-                File.WriteAllText(StartupFile("Settings.ini"), settings);
-            }
+            });
         }
 
         [Fact]
         public void Login_without_an_activation_key_is_refused_and_closes()
         {
             Db.Fresh();
-            string settings = File.ReadAllText(StartupFile("Settings.ini"));
-            File.WriteAllText(StartupFile("Settings.ini"), settings + "\r\n[Register]\r\nID=" + clsEncrypt.GetSerial() + "\r\n");
-            try
+            WithSettings(File.ReadAllText(StartupFile("Settings.ini")) + "\r\n[Register]\r\nID=" + clsEncrypt.GetSerial() + "\r\n", () => Ui.Run(() =>
             {
-                Ui.Run(() =>
-                {
-                    frm_Home home = new frm_Home();
-                    home.Show();
-                    Func<string> message = Ui.AnswerMessageBox();
-                    home.menuStrip1.Items.Cast<ToolStripItem>().First(i => i.Text == "Log Out").PerformClick();
-                    Ui.PumpUntil(() => message() != null);
-                    Ui.Pump(200);
-                    Assert.StartsWith("Your activation key is wrong", message());
-                    frm_LogOut login = Ui.Open<frm_LogOut>();
-                    Assert.True(login == null || !login.Visible, "visible=" + login?.Visible + " disposed=" + login?.IsDisposed);
-                });
-            }
-            finally
-            {
-                File.WriteAllText(StartupFile("Settings.ini"), settings);
-            }
+                frm_Home home = new frm_Home();
+                home.Show();
+                Func<string> message = Ui.AnswerMessageBox();
+                home.menuStrip1.Items.Cast<ToolStripItem>().First(i => i.Text == "Log Out").PerformClick();
+                Ui.PumpUntil(() => message() != null);
+                Ui.Pump(200);
+                Assert.StartsWith("Your activation key is wrong", message());
+                frm_LogOut login = Ui.Open<frm_LogOut>();
+                Assert.True(login == null || !login.Visible, "visible=" + login?.Visible + " disposed=" + login?.IsDisposed);
+            }));
         }
 
         [Fact]
@@ -75,11 +75,9 @@ namespace ALNENIX.Tests
             string database = Db.Fresh();
             Db.Execute("insert into tbl_User (UserName, PasswordEncrypt, Status) values ('clerk', '" + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("secret")) + "', 'Offline')");
             Db.Execute("insert into tbl_UserAccess (UserID, AccessName) values (1, 'Return Cheque'), (1, 'Cancel Cheque')");
-            string settings = File.ReadAllText(StartupFile("Settings.ini"));
-            File.WriteAllText(StartupFile("Settings.ini"), "[Database]\r\nPath=" + database + "\r\n");
             try
             {
-                Ui.Run(() =>
+                WithSettings("[Database]\r\nPath=" + database + "\r\n", () => Ui.Run(() =>
                 {
                     frm_LogOut login = new frm_LogOut();
                     typeof(frm_LogOut).GetField("chance", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(login, 3);
@@ -94,12 +92,11 @@ namespace ALNENIX.Tests
                     Ui.Click(login, "btnConnect_Click_1");
                     Assert.Equal("Online", clsFunctions.getfield_val("tbl_User", "Status", "where UserName = 'clerk'"));
                     Assert.True(clsFunctions.HaveAccess("Return Cheque") && clsFunctions.HaveAccess("Cancel Cheque"));
-                });
+                }));
             }
             finally
             {
                 clsFunctions.AccessList = null;
-                File.WriteAllText(StartupFile("Settings.ini"), settings);
             }
         }
 
