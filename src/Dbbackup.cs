@@ -54,8 +54,6 @@ namespace ALNENIX
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     txtLocation.Text = dialog.SelectedPath;
-                    // The trailing separator is needed because the file name is appended straight
-                    // onto this folder when the backup runs.
                     txtLocation.Text = txtLocation.Text + Path.DirectorySeparatorChar;
                 }
             }
@@ -104,7 +102,7 @@ namespace ALNENIX
                 // Day and month carry no leading zeros and the year has two digits with no
                 // extension added, so the file is "ALNENIX-" plus that text.
                 string str = DateTime.Today.ToString("d-M-y");
-                this.BackupDatabase(this.txtDatabase.Text, this.UserName, this.password, this.txtServer.Text.Trim(), txtLocation.Text.Trim() + "ALNENIX-" + str);
+                this.BackupDatabase(this.txtDatabase.Text, this.UserName, this.password, this.txtServer.Text.Trim(), Path.Combine(txtLocation.Text.Trim(), "ALNENIX-" + str));
                 string str2 = "YES";
                 if (checkBox1.Checked == true)
                 {
@@ -161,8 +159,9 @@ namespace ALNENIX
             string dataSource = connection.DataSource;
             this.txtDatabase.Text = database;
             this.txtServer.Text = dataSource;
-            this.UserName = "sa";
-            this.password = "<db-password>";
+            // SQLite has no database user, so the backup takes no built-in account.
+            this.UserName = "";
+            this.password = "";
             this.txtDBUser.Text = this.UserName;
             this.txtDBPassword.Text = this.password;
             this.DBPath = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'databasePath'");

@@ -43,13 +43,15 @@ namespace ALNENIX.Tests
         {
             Db.Fresh();
             Db.Execute("update tbl_Settings set SettingValue = 'Backed up' where SettingName = 'FreePrint'");
-            string folder = Path.Combine(Path.GetTempPath(), "alnenix-backup-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            string folder = Path.Combine(Path.GetTempPath(), "alnenix-backup-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string message = null;
             Ui.Run(() =>
             {
                 Dbbackup form = new Dbbackup();
                 form.Show();
+                Assert.Equal("", Ui.Field<TextBox>(form, "txtDBUser").Text);
+                Assert.Equal("", Ui.Field<TextBox>(form, "txtDBPassword").Text);
                 Ui.Field<TextEdit>(form, "txtLocation").Text = folder;
                 Ui.Field<CheckEdit>(form, "checkBox1").Checked = true;
                 Func<string> answer = Ui.Answer(true);
@@ -57,7 +59,7 @@ namespace ALNENIX.Tests
                 message = answer();
             });
             Assert.Equal("Backup created successfully!", message);
-            string file = folder + "ALNENIX-" + DateTime.Today.ToString("d-M-y");
+            string file = Path.Combine(folder, "ALNENIX-" + DateTime.Today.ToString("d-M-y"));
             using (SQLiteConnection copy = new SQLiteConnection("Data Source=" + file))
             {
                 copy.Open();
