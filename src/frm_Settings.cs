@@ -49,7 +49,7 @@ namespace ALNENIX
         /// Stays false until the first Load finishes, so the Language value written into
         /// cmbLanguage during Load does not trigger the save-and-restart path in
         /// cmbLanguage_SelectedIndexChanged. It is reset to false after the controls are rebuilt
-        /// for a new language.
+        /// for a new language, while Load fills them again.
         /// </summary>
         private bool Flag = false;
         private IContainer components = null;
@@ -155,8 +155,8 @@ namespace ALNENIX
                 this.chkUpload.Checked = true;
             }
 
-            // On the first load the stored language is shown. On any later Load, Flag is already
-            // true and the combo is left blank.
+            // The stored language is shown while Flag is false: on the first load and after the
+            // controls are rebuilt for a new language. Otherwise the combo is left blank.
             if (this.Flag == false)
             {
                 string fieldVal5 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='Language'");
@@ -250,9 +250,10 @@ namespace ALNENIX
                 openFileDialog.InitialDirectory = "C:\\";
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
+                    // Only a file that opens as an image is taken; the image is released at once.
+                    new Bitmap(openFileDialog.FileName).Dispose();
                     this.ImageName = openFileDialog.FileName;
                     this.txtLogo.Text = this.ImageName;
-                    Bitmap bitmap = new Bitmap(this.ImageName);
                 }
                 openFileDialog.AddExtension = true;
                 openFileDialog.CheckFileExists = true;
@@ -337,6 +338,7 @@ namespace ALNENIX
                     cmd.Dispose();
                     this.InitializeComponent();
                     this.Flag = false;
+                    this.frm_ChequeConfiguration_Load(this, EventArgs.Empty);
                     // The new language is already saved, so it is stored even if the user
                     // declines. The restart happens only when the box returns Yes.
                     if (this.NewMessageBox.Show("Applicaton will restart to change the language", "Ok", "Cancel", true, false) == DialogResult.Yes)
@@ -353,6 +355,7 @@ namespace ALNENIX
                     cmd.Dispose();
                     this.InitializeComponent();
                     this.Flag = false;
+                    this.frm_ChequeConfiguration_Load(this, EventArgs.Empty);
                     if (this.NewMessageBox.Show("Applicaton will restart to change the language", "Ok", "Cancel", true, false) == DialogResult.Yes)
                         Application.Restart();
                 }

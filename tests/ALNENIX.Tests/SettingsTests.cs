@@ -38,6 +38,32 @@ namespace ALNENIX.Tests
         }
 
         [Fact]
+        public void A_declined_restart_after_a_language_change_keeps_the_settings_shown_and_takes_a_further_change()
+        {
+            Db.Fresh();
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            Ui.Run(() =>
+            {
+                try
+                {
+                    frm_Settings form = new frm_Settings();
+                    form.Show();
+                    Ui.Answer(false);
+                    Ui.Field<ComboBoxEdit>(form, "cmbLanguage").Text = "Arabic";
+                    Assert.Equal("100", Ui.Field<TextEdit>(form, "txtValue").Text);
+                    Assert.Equal("Arabic", Ui.Field<ComboBoxEdit>(form, "cmbLanguage").Text);
+                    Ui.Answer(false);
+                    Ui.Field<ComboBoxEdit>(form, "cmbLanguage").Text = "English";
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+                }
+            });
+            Assert.Equal("English", clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Language'"));
+        }
+
+        [Fact]
         public void Save_refuses_an_empty_symbol()
         {
             Db.Fresh();
