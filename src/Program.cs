@@ -291,7 +291,7 @@ namespace ALNENIX
             catch (Exception)
             {
 
-                result = true;
+                result = false;
             }
 
 
@@ -404,6 +404,8 @@ namespace ALNENIX
 
 
                 }
+                if (xmlreader != null)
+                    xmlreader.Close();
             }
             return result;
 

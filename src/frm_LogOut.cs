@@ -29,6 +29,7 @@ namespace ALNENIX
         clsUser clsuser = new clsUser();
      
         MyNewMessageBox NewMessageBox = new MyNewMessageBox();
+        ErrorProvider err = new ErrorProvider();
         /// <summary>
         /// Create form
 
@@ -208,7 +209,6 @@ namespace ALNENIX
             bool ok = true;
             if (txtUserName.Text == "")
             {
-                ErrorProvider err = new ErrorProvider();
                 err.SetIconAlignment(txtUserName, ErrorIconAlignment.MiddleRight);
                 err.SetError(txtUserName, "User name is mandatory!");
                 ok = false;
@@ -224,7 +224,7 @@ namespace ALNENIX
             {
                 RegistryKey rkApp = null;
 
-                rkApp = Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Microsoft").OpenSubKey("Windows").OpenSubKey("CurrentVersion").OpenSubKey("Run", true);
+                rkApp = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
                 if (chkRunOnStartUp.Checked)
                 {
 
@@ -237,6 +237,7 @@ namespace ALNENIX
                         rkApp.DeleteValue(clsApp.app_name);
                     }
                 }
+                rkApp.Close();
             }
             catch (Exception ex)
             {
@@ -354,7 +355,7 @@ namespace ALNENIX
                         }
                         this.Hide();//enable other form
 
-                        clsApp.UserID = clsFunctions.getfield_val("tbl_User", "UserID", "where UserName='" + txtUserName.Text.Replace("'", "''") + "'");
+                        clsApp.UserID = clsFunctions.getfield_val("tbl_User", "UserID", "where UserName='" + txtUserName.Text.ToLower().Trim().Replace("'", "''") + "'");
                         clsuser.logInUserUpdate(clsApp.UserID);
                         clsApp.app_currentuser = txtUserName.Text;
                         
@@ -394,9 +395,12 @@ namespace ALNENIX
         {
             if (txtUserName.Text == "")
             {
-                ErrorProvider err = new ErrorProvider();
                 err.SetIconAlignment(txtUserName, ErrorIconAlignment.MiddleRight);
                 err.SetError(txtUserName, "User name is mandatory!");
+            }
+            else
+            {
+                err.SetError(txtUserName, "");
             }
         }
 
