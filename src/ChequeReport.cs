@@ -443,6 +443,7 @@ namespace ALNENIX
             reportViewer1.RefreshReport();
             dtFromDate.Value = DateTime.Today.Date;
             dtToDate.Value = DateTime.Today.Date;
+            bindParty();
             // The viewer stays hidden until Submit loads a report.
             reportViewer1.Visible = false;
             try
@@ -553,15 +554,20 @@ namespace ALNENIX
                     // Both bounds are inclusive and passed as yyyy-MM-dd text, so IssueDate must
                     // be stored in that same text form for the comparison to order correctly. For
                     // example, "2012-08-04" <= IssueDate <= "2012-08-10" keeps every row from the
-                    // 4th to the 10th.
-                    Cmd.CommandText = "Select * FROM tbl_BankCheques where IssueDate >= @FromDate and  IssueDate <= @ToDate and ChequeStatus = 'Issued' order by IssueDate";
+                    // 4th to the 10th. A chosen status and party narrow the rows; All, or no
+                    // choice, leaves them out. Cheques record no cheque book, so the book
+                    // cannot narrow them.
+                    Cmd.CommandText = "Select * FROM tbl_BankCheques where IssueDate >= @FromDate and  IssueDate <= @ToDate and (@Status = '' or ChequeStatus = @Status) and (@Party = '' or PartyName = @Party) order by IssueDate";
                     Cmd.Parameters.AddWithValue("@FromDate", dtFromDate.Value.ToString("yyyy-MM-dd"));
                     Cmd.Parameters.AddWithValue("@ToDate", dtToDate.Value.ToString("yyyy-MM-dd"));
-                    Dr = Cmd.ExecuteReader();
+                    Cmd.Parameters.AddWithValue("@Status", cmbChequeStatus.Properties.Items.Contains(cmbChequeStatus.Text.Trim()) ? cmbChequeStatus.Text.Trim() : "");
+                    Cmd.Parameters.AddWithValue("@Party", cmbParty.EditValue == null ? "" : cmbParty.Text);
                     // Rows are loaded into the fourth table of a fresh QC dataset. That table is
                     // what the report binds to below.
-                    QCN.Tables[3].Load(Dr);
-                    Dr.Close();
+                    using (Dr = Cmd.ExecuteReader())
+                    {
+                        QCN.Tables[3].Load(Dr);
+                    }
                     // Clearing first keeps repeated Submit clicks from stacking a second data
                     // source with the same name.
                     reportViewer1.LocalReport.DataSources.Clear();
@@ -596,6 +602,10 @@ namespace ALNENIX
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString());
+            }
+            finally
+            {
+                Cmd.Dispose();
             }
         }
         public void loadTempReport()
@@ -654,13 +664,19 @@ namespace ALNENIX
 
         private void cmbChequeStatus_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // A PDC status pins both dates to today and locks the pickers.
+            // A PDC status pins both dates to today and locks the pickers; any other status
+            // unlocks them.
             if (cmbChequeStatus.Text.Trim() == "PDC")
             {
                 dtFromDate.Enabled = false;
                 dtToDate.Enabled = false;
                 dtFromDate.Value = DateTime.Today.Date;
                 dtToDate.Value = DateTime.Today.Date;
+            }
+            else
+            {
+                dtFromDate.Enabled = true;
+                dtToDate.Enabled = true;
             }
         }
 

@@ -33,11 +33,12 @@ namespace ALNENIX
                     cmd.CommandType = CommandType.Text;
                     cmd.Connection = Sys.clsAdo.CN;
                     cmd.CommandText = "Select * FROM tbl_Party";
-                    dr = cmd.ExecuteReader();
                     // The report binds table index 2 of the QC data set under the name
                     // "QC_dtParty"; the index and the name must match the data set and Party.rdlc.
-                    ds.Tables[2].Load(dr);
-                    dr.Close();
+                    using (dr = cmd.ExecuteReader())
+                    {
+                        ds.Tables[2].Load(dr);
+                    }
                     // Clearing first keeps a repeated loadReport call from adding a second data
                     // source.
                     this.reportViewer1.LocalReport.DataSources.Clear();

@@ -44,7 +44,7 @@ namespace ALNENIX.Tests
         }
 
         [Fact]
-        public void The_cheque_report_shows_only_the_issued_cheques_of_the_date_range()
+        public void The_cheque_report_shows_the_cheques_of_the_date_range_chosen_status_and_party()
         {
             Db.Fresh();
             AddCheque("1", "2026-03-01", "Before", "10", "Issued");
@@ -52,21 +52,31 @@ namespace ALNENIX.Tests
             AddCheque("3", "2026-03-06", "Draft", "30", "Drafted");
             AddCheque("4", "2026-03-10", "Last day", "40", "Issued");
             AddCheque("5", "2026-03-11", "After", "50", "Issued");
+            AddCheque("6", "2026-03-07", "Inside", "60", "Drafted");
             Ui.Run(() =>
             {
                 ChequeReport report = new ChequeReport();
                 report.Show();
                 Ui.Field<DateTimePicker>(report, "dtFromDate").Value = new DateTime(2026, 3, 2);
                 Ui.Field<DateTimePicker>(report, "dtToDate").Value = new DateTime(2026, 3, 10);
+                Ui.Field<ComboBoxEdit>(report, "cmbChequeStatus").Text = "Issued";
                 Ui.Click(report, "btnSubmit_Click");
                 var shown = Shown(Ui.Field<ReportViewer>(report, "reportViewer1"), "PartyName");
                 Assert.Equal(new[] { "Inside", "Last day" }, shown.values);
                 Assert.Contains("parFromDate: 02-Mar-2026", shown.header);
+                Ui.Field<ComboBoxEdit>(report, "cmbChequeStatus").Text = "Drafted";
+                Ui.Click(report, "btnSubmit_Click");
+                Assert.Equal(new[] { "Draft", "Inside" }, Shown(Ui.Field<ReportViewer>(report, "reportViewer1"), "PartyName").values);
+                Ui.Field<CheckEdit>(report, "chkShowStatusAll").Checked = true;
+                LookUpEdit party = Ui.Field<LookUpEdit>(report, "cmbParty");
+                party.SelectedIndex = party.FindStringExact("Inside");
+                Ui.Click(report, "btnSubmit_Click");
+                Assert.Equal(new[] { "20", "60" }, Shown(Ui.Field<ReportViewer>(report, "reportViewer1"), "Amount").values);
             });
         }
 
         [Fact]
-        public void The_PDC_status_locks_both_dates_to_today()
+        public void The_PDC_status_locks_both_dates_to_today_and_another_status_unlocks_them()
         {
             Db.Fresh();
             Ui.Run(() =>
@@ -79,6 +89,9 @@ namespace ALNENIX.Tests
                 Assert.False(from.Enabled);
                 Assert.Equal(DateTime.Today, from.Value);
                 Assert.False(Ui.Field<DateTimePicker>(report, "dtToDate").Enabled);
+                Ui.Field<ComboBoxEdit>(report, "cmbChequeStatus").Text = "Issued";
+                Assert.True(from.Enabled);
+                Assert.True(Ui.Field<DateTimePicker>(report, "dtToDate").Enabled);
             });
         }
 
