@@ -13,10 +13,10 @@ namespace ALNENIX
     {
         private ErrorProvider error = new ErrorProvider();
         /// <summary>
-        /// Accepts leading digits, optionally followed by 2 to 6 characters where the first is a
-        /// dot or digit; "12.50" and "125" match, an empty string does not.
+        /// Accepts leading digits, optionally followed by one dot and up to 5 digits; "12.50" and
+        /// "125" match, "12.5.3" and an empty string do not.
         /// </summary>
-        private Regex match = new Regex("^\\d+([\\.\\d].{1,5})?$");
+        private Regex match = new Regex("^\\d+(\\.\\d{0,5})?$");
         private MyNewMessageBox NewMessageBox = new MyNewMessageBox();
         /// <summary>
         /// Read once per form instance; every language branch below compares against the exact
@@ -148,8 +148,8 @@ namespace ALNENIX
                         double amount = Convert.ToDouble(txtamount.Text.Trim());
                         try
                         {
-                            // Errors from the online lookup are swallowed, which leaves the rate
-                            // and amount columns as they were.
+                            // An error from the online lookup is shown; the rate and amount
+                            // columns stay as they were.
                             converter.GetCurrencyData(ref rates);
                             for (int i = 0; i < rates.Count; i++)
                             {
@@ -160,8 +160,9 @@ namespace ALNENIX
                                 listViewRate.Items[i].SubItems[3].Text = converted.ToString("N2");
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            NewMessageBox.Show(ex.Message, "Ok", "Cancel", true, false);
                         }
                     }
                 }
@@ -201,7 +202,8 @@ namespace ALNENIX
         {
             if (NewMessageBox.Show("Are you sure you want to remove all selected items?", "Yes", "No", true, true) == DialogResult.Yes)
             {
-                listViewRate.SelectedItems.Clear();
+                while (listViewRate.SelectedItems.Count > 0)
+                    listViewRate.Items.Remove(listViewRate.SelectedItems[0]);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Sys;
@@ -93,6 +94,30 @@ namespace ALNENIX.Tests
                 Ui.Click(form, "buttonAdd_Click");
                 Assert.Empty(Ui.Field<ListView>(form, "listViewRate").Items);
                 Assert.Equal("Please enter a vaild amount!", Ui.Field<ErrorProvider>(form, "error").GetError(amount));
+                amount.Text = "12.5.3";
+                Ui.Click(form, "buttonGo_Click");
+                Assert.Empty(Ui.Field<ListView>(form, "listViewRate").Items);
+            });
+        }
+
+        [Fact]
+        public void Remove_takes_the_selected_pairs_off_the_list()
+        {
+            Db.Fresh();
+            Ui.Run(() =>
+            {
+                frm_CurrencyConverter form = new frm_CurrencyConverter();
+                form.Show();
+                ListView list = Ui.Field<ListView>(form, "listViewRate");
+                Ui.Field<TextEdit>(form, "txtamount").Text = "100";
+                Ui.Field<ComboBoxEdit>(form, "comboBoxTo").Text = "US Dollar";
+                Ui.Click(form, "buttonAdd_Click");
+                Ui.Field<ComboBoxEdit>(form, "comboBoxTo").Text = "Euro";
+                Ui.Click(form, "buttonAdd_Click");
+                list.Items[0].Selected = true;
+                Ui.Answer(true);
+                Ui.Click(form, "buttonRemove_Click");
+                Assert.Equal(new[] { "EUR" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             });
         }
     }
