@@ -29,7 +29,9 @@ namespace ALNENIX
         private void webBrowser1_ProgressChanged(object sender, WebBrowserProgressChangedEventArgs e)
         {
             toolStripProgressBar1.Maximum = Convert.ToInt32(e.MaximumProgress);
-            toolStripProgressBar1.Value = Convert.ToInt32(e.CurrentProgress);
+            // A finished page reports -1, which is outside the bar's range, as is a progress
+            // above the maximum; both are kept inside it.
+            toolStripProgressBar1.Value = Math.Max(toolStripProgressBar1.Minimum, Math.Min(toolStripProgressBar1.Maximum, Convert.ToInt32(e.CurrentProgress)));
         }
 
         protected override void Dispose(bool disposing)

@@ -21,9 +21,10 @@ namespace ALNENIX
         private int GridLimit()
         {
             int limit;
-            // When the setting is missing or not a whole number, TryParse leaves limit at 0.
-            // SQLite's LIMIT 0 then returns no rows.
-            int.TryParse(Value, out limit);
+            // When the setting is missing or not a whole number, the limit is -1, which SQLite's
+            // LIMIT reads as no limit, so every row is shown.
+            if (!int.TryParse(Value, out limit))
+                limit = -1;
             return limit;
         }
 

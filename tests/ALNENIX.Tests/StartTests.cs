@@ -131,6 +131,18 @@ namespace ALNENIX.Tests
         }
 
         [Fact]
+        public void Support_keeps_its_progress_bar_in_range_when_the_page_finishes()
+        {
+            Ui.Run(() =>
+            {
+                frm_Support support = new frm_Support();
+                support.Show();
+                Ui.Call(support, "webBrowser1_ProgressChanged", support, new WebBrowserProgressChangedEventArgs(-1, 100));
+                Assert.Equal(0, Ui.Field<ToolStripProgressBar>(support, "toolStripProgressBar1").Value);
+            });
+        }
+
+        [Fact]
         public void A_field_of_no_matching_row_is_null()
         {
             Db.Fresh();
