@@ -45,10 +45,11 @@ namespace ALNENIX
                 if ((nCount % 10) == 0)
                 {
                     strVal = (nCount / 10).ToString();
-                    grfx.DrawString(strVal,
-                        new Font("Arial", 8),
-                        Brushes.Black,
-                        new Point(i, 0));
+                    using (Font font = new Font("Arial", 8))
+                        grfx.DrawString(strVal,
+                            font,
+                            Brushes.Black,
+                            new Point(i, 0));
                 }
                 else
                 {
@@ -66,13 +67,13 @@ namespace ALNENIX
                 if ((nVtCount % 10) == 0)
                 {
                     strVal = (nVtCount / 10).ToString();
-                    StringFormat stringFormat = new StringFormat(StringFormatFlags.DirectionVertical);
-
-                    grfx.DrawString(strVal,
-                                    new Font("Arial", 8),
-                                    Brushes.Black,
-                                    new Point(0, j),
-                                    stringFormat);
+                    using (StringFormat stringFormat = new StringFormat(StringFormatFlags.DirectionVertical))
+                    using (Font font = new Font("Arial", 8))
+                        grfx.DrawString(strVal,
+                                        font,
+                                        Brushes.Black,
+                                        new Point(0, j),
+                                        stringFormat);
 
                 }
                 else
