@@ -289,8 +289,8 @@ namespace ALNENIX
                 string AmountSufix = readerChequeTemplate["AmountSufix"].ToString();
                 // Stored Height and Width are divided by this constant for the editor boxes. For
                 // example, a stored 378 shows as about 10.0.
-                decimal ChequeHeight = Convert.ToDecimal(readerChequeTemplate["Height"]) / Convert.ToDecimal("37.795275591");
-                decimal ChequeWidth = Convert.ToDecimal(readerChequeTemplate["Width"]) / Convert.ToDecimal("37.795275591");
+                decimal ChequeHeight = Convert.ToDecimal(readerChequeTemplate["Height"]) / 37.795275591m;
+                decimal ChequeWidth = Convert.ToDecimal(readerChequeTemplate["Width"]) / 37.795275591m;
                 string Font = readerChequeTemplate["Font"].ToString();
                 byte[] ChequeImage = readerChequeTemplate["ChequeImage"] as byte[];
                 // The reader is closed before the editor is filled, so the shared connection is

@@ -66,9 +66,10 @@ namespace ALNENIX
 
                             // The entered cheque size is converted from centimetres to pixels at
                             // 37.795275591 pixels per cm, which is 96 dpi divided by 2.54. For
-                            // example, 7 cm becomes 264.566929137 pixels.
-                            decimal Height = Convert.ToDecimal(txtChequeHeight.Text) * Convert.ToDecimal("37.795275591");
-                            decimal Width = Convert.ToDecimal(txtChequeWidth.Text) * Convert.ToDecimal("37.795275591");
+                            // example, 7 cm becomes 264.566929137 pixels. A size shown in inches
+                            // is first turned back into centimetres, as the unit switch does.
+                            decimal Height = Convert.ToDecimal(txtChequeHeight.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
+                            decimal Width = Convert.ToDecimal(txtChequeWidth.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
 
                             #endregion
 
@@ -168,7 +169,8 @@ namespace ALNENIX
                             }
 
 
-                            // A failed insert shows an error message box and does not rethrow.
+                            // A failed insert shows an error message box and ends the save there,
+                            // with the form still open.
                             try
                             {
                                 SQLiteDBHelper.Insert("tbl_ChequeTemplate", tempData);
@@ -180,6 +182,7 @@ namespace ALNENIX
                             catch (Exception ex)
                             {
                                 NewMessageBox.Show("Error occured during saving the cheque template", "Ok", "Cancel", true);
+                                return;
                             }
 
 
@@ -382,8 +385,8 @@ namespace ALNENIX
                         // by the ID held in txtTemplateName.Tag.
                         string TemplateName1 = txtTemplateName.Text.Trim();
                         string BankID = "";
-                        decimal Height = Convert.ToDecimal(txtChequeHeight.Text) * Convert.ToDecimal("37.795275591");
-                        decimal Width = Convert.ToDecimal(txtChequeWidth.Text) * Convert.ToDecimal("37.795275591");
+                        decimal Height = Convert.ToDecimal(txtChequeHeight.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
+                        decimal Width = Convert.ToDecimal(txtChequeWidth.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
 
                         #endregion
 
@@ -441,9 +444,12 @@ namespace ALNENIX
                         else
                         {
                             // Without a new font choice, the row's current Font is read back so
-                            // the update writes it unchanged. Single quotes are doubled so the
-                            // name is valid inside the SQL string literal.
-                            string default_font = Sys.clsFunctions.getfield_val("tbl_ChequeTemplate", "Font", "where TemplateName = '" + TemplateName1.Replace("'", "''") + "'");
+                            // the update writes it unchanged. The row is found by its TemplateID,
+                            // as the name may just have been changed.
+                            SQLiteCommand cmdFont = new SQLiteCommand("select Font from tbl_ChequeTemplate where TemplateID = @id", Sys.clsAdo.CN);
+                            cmdFont.Parameters.AddWithValue("@id", this.txtTemplateName.Tag);
+                            string default_font = Convert.ToString(cmdFont.ExecuteScalar());
+                            cmdFont.Dispose();
                             tempData.Add("Font", default_font);
                         }
                         tempData.Add("Height", Height.ToString());
@@ -513,8 +519,8 @@ namespace ALNENIX
             // example, X = 189 gives 189 / 37.795275591 ≈ 5.0006, which shows as 5.
             if (this.comboBox1.Text == "Centimeter")
             {
-                this.txtPartyYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Location.Y)) / Convert.ToDecimal("37.795275591")))).ToString();
-                this.txtPartyXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Location.X)) / Convert.ToDecimal("37.795275591")))).ToString();
+                this.txtPartyYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Location.Y)) / 37.795275591m))).ToString();
+                this.txtPartyXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Location.X)) / 37.795275591m))).ToString();
             }
             else
             {
@@ -539,8 +545,8 @@ namespace ALNENIX
             if (this.comboBox1.Text == "Centimeter")
             {
 
-                this.txtACPayYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", MID.Location.Y)) / Convert.ToDecimal("37.795275591")))).ToString();
-                this.txtACPayXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", MID.Location.X)) / Convert.ToDecimal("37.795275591")))).ToString();
+                this.txtACPayYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", MID.Location.Y)) / 37.795275591m))).ToString();
+                this.txtACPayXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", MID.Location.X)) / 37.795275591m))).ToString();
 
             }
             else
@@ -561,8 +567,8 @@ namespace ALNENIX
             if (this.comboBox1.Text == "Centimeter")
             {
 
-                this.txtCrossYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", picBoxCross.Location.Y)) / Convert.ToDecimal("37.795275591")))).ToString();
-                this.txtCrossXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", picBoxCross.Location.X)) / Convert.ToDecimal("37.795275591")))).ToString();
+                this.txtCrossYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", picBoxCross.Location.Y)) / 37.795275591m))).ToString();
+                this.txtCrossXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", picBoxCross.Location.X)) / 37.795275591m))).ToString();
 
             }
             else
@@ -582,8 +588,8 @@ namespace ALNENIX
 
             if (this.comboBox1.Text == "Centimeter")
             {
-                this.txtDateYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", Date.Location.Y)) / Convert.ToDecimal("37.795275591")))).ToString();
-                this.txtDateXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", Date.Location.X)) / Convert.ToDecimal("37.795275591")))).ToString();
+                this.txtDateYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", Date.Location.Y)) / 37.795275591m))).ToString();
+                this.txtDateXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", Date.Location.X)) / 37.795275591m))).ToString();
             }
             else
             {
@@ -602,8 +608,8 @@ namespace ALNENIX
 
             if (this.comboBox1.Text == "Centimeter")
             {
-                this.txtAmountWordsYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Location.Y)) / Convert.ToDecimal("37.795275591")))).ToString();
-                this.txtAmountWordsXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Location.X)) / Convert.ToDecimal("37.795275591")))).ToString();
+                this.txtAmountWordsYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Location.Y)) / 37.795275591m))).ToString();
+                this.txtAmountWordsXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Location.X)) / 37.795275591m))).ToString();
             }
             else
             {
@@ -620,8 +626,8 @@ namespace ALNENIX
             this.txtAmountWords1Y.Text = txtAmountinWords1.Location.Y.ToString();
             if (this.comboBox1.Text == "Centimeter")
             {
-                this.txtAmountWords1YAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords1.Location.Y)) / Convert.ToDecimal("37.795275591")))).ToString();
-                this.txtAmountWords1XAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords1.Location.X)) / Convert.ToDecimal("37.795275591")))).ToString();
+                this.txtAmountWords1YAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords1.Location.Y)) / 37.795275591m))).ToString();
+                this.txtAmountWords1XAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords1.Location.X)) / 37.795275591m))).ToString();
             }
             else
             {
@@ -638,8 +644,8 @@ namespace ALNENIX
             this.txtAmountY.Text = txtAmountinNumber.Location.Y.ToString();
             if (comboBox1.Text == "Centimeter")
             {
-                this.txtAmountYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinNumber.Location.Y)) / Convert.ToDecimal("37.795275591")))).ToString();
-                this.txtAmountXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinNumber.Location.X)) / Convert.ToDecimal("37.795275591")))).ToString();
+                this.txtAmountYAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinNumber.Location.Y)) / 37.795275591m))).ToString();
+                this.txtAmountXAxis.Text = Convert.ToDecimal(String.Format("{0:0.00}", (Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinNumber.Location.X)) / 37.795275591m))).ToString();
 
             }
             else

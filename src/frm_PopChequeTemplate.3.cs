@@ -527,10 +527,13 @@ namespace ALNENIX
             try
             {
                 // Print raises PrintPage for each page. Any exception from printing is caught here
-                // and not reported to the user.
+                // and shown to the user.
                 printDocument1.Print();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                NewMessageBox.Show("Error occured during printing the cheque: " + ex.Message, "Ok", "Cancel", true, false);
+            }
         }
 
         /// <summary>

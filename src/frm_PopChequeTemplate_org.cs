@@ -121,14 +121,15 @@ namespace ALNENIX
         }
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            // This runs on every keystroke without Flag, so an empty or non-numeric value throws
-            // FormatException from Convert.ToInt16.
-            txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
+            // This runs on every keystroke without Flag. A cleared box leaves the width as it is.
+            if (textBox1.Text.Trim() != "")
+                txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
         }
 
         private void textBox2_TextChanged(object sender, EventArgs e)
         {
-            txtAmountinWords.Width = System.Convert.ToInt16(textBox2.Text.Trim());
+            if (textBox2.Text.Trim() != "")
+                txtAmountinWords.Width = System.Convert.ToInt16(textBox2.Text.Trim());
         }
 
         private void txtHeight_TextChanged(object sender, EventArgs e)
@@ -141,8 +142,8 @@ namespace ALNENIX
                 Size dim1;
                 if (comboBox1.Text == "Centimeter")
                 {
-                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * System.Convert.ToDouble("37.795275591");
-                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * System.Convert.ToDouble("37.795275591");
+                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
+                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
                     dim1 = new Size();
                     // The group box and the panel must stay the same size, so the cheque preview
                     // and its layout area match in pixels.
@@ -173,8 +174,8 @@ namespace ALNENIX
                 Size dim1;
                 if (comboBox1.Text == "Centimeter")
                 {
-                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * System.Convert.ToDouble("37.795275591");
-                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * System.Convert.ToDouble("37.795275591");
+                    height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
+                    width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
                     dim1 = new Size();
                     dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
                     this.groupBox2.Size = dim1;
@@ -211,12 +212,15 @@ namespace ALNENIX
 
         private void txtPartyYAxis_ValueChanged(object sender, EventArgs e)
         {
+            // An empty field leaves the control where it is, as in the Leave handlers.
+            if (this.txtPartyYAxis.Text == "")
+                return;
             if (comboBox1.Text == "Centimeter")
             {
                 // X is taken in pixels from txtPartyNameX, while Y is converted from the unit
                 // field. The two axes therefore come from different controls.
                 txtPartyName.Location = new System.Drawing.Point
-                    (System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    (System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * 37.795275591m));
             }
             else
             {
@@ -227,10 +231,11 @@ namespace ALNENIX
 
         private void txtAmountWords1XAxis_TextChanged(object sender, EventArgs e)
         {
-            // This handler always scales by 92, whatever unit comboBox1 shows. Y keeps its pixel
-            // value from txtAmountWords1Y.
-            txtAmountinWords1.Location = new System.Drawing.Point
-                (System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * 92), System.Convert.ToInt16(txtAmountWords1Y.Value));
+            // X scales by the unit comboBox1 shows, as the Leave handler does, and an empty field
+            // leaves the control in place. Y keeps its pixel value from txtAmountWords1Y.
+            if (this.txtAmountWords1XAxis.Text != "")
+                txtAmountinWords1.Location = new System.Drawing.Point
+                    (System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * (comboBox1.Text == "Centimeter" ? 37.795275591m : 92)), System.Convert.ToInt16(txtAmountWords1Y.Value));
         }
         private void txtPartyName_SizeChanged(object sender, EventArgs e)
         {
@@ -241,7 +246,7 @@ namespace ALNENIX
             {
                 // Converts the pixel width back to the chosen unit, rounded to two decimals. For
                 // example, 189 px / 37.795275591 gives 5.00 cm, and 189 px / 92 gives 2.05 in.
-                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / System.Convert.ToDecimal("37.795275591"))).ToString();
+                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / 37.795275591m)).ToString();
             }
             else
             {
@@ -255,7 +260,7 @@ namespace ALNENIX
             textBox2.Value = System.Convert.ToDecimal(txtAmountinWords.Width);
             if (comboBox1.Text == "Centimeter")
             {
-                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / System.Convert.ToDecimal("37.795275591"))).ToString();
+                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / 37.795275591m)).ToString();
             }
             else
             {
@@ -301,14 +306,14 @@ namespace ALNENIX
                 // match what is typed.
                 rulerControl2.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smCentimetres;
                 rulerControl1.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smCentimetres;
-                if (txtTemplateName.Text != "")
-                {
-                    // Height and Width are stored in pixels, so they are divided by 37.795275591
-                    // to show centimetres. For example, 567 px gives about 15.0018. Single quotes
-                    // are doubled so the name stays inside the SQL string literal.
-                    txtChequeHeight.Text = (System.Convert.ToDecimal(Sys.clsFunctions.getfield_val("tbl_ChequeTemplate", "Height", "where TemplateName = '" + txtTemplateName.Text.Replace("'", "''") + "'")) / System.Convert.ToDecimal("37.795275591")).ToString();
-                    txtChequeWidth.Text = (System.Convert.ToDecimal(Sys.clsFunctions.getfield_val("tbl_ChequeTemplate", "Width", "where TemplateName = '" + txtTemplateName.Text.Replace("'", "''") + "'")) / System.Convert.ToDecimal("37.795275591")).ToString();
-                }
+                // A switch back from inches turns each size that holds a number into centimetres,
+                // the inverse of the inch branch below: 5.905515 in gives 15 cm. The call from Load
+                // (Flag still false) leaves the size as it is, already in centimetres.
+                decimal size;
+                if (Flag && decimal.TryParse(txtChequeHeight.Text, out size))
+                    txtChequeHeight.Text = (size / 0.393701m).ToString();
+                if (Flag && decimal.TryParse(txtChequeWidth.Text, out size))
+                    txtChequeWidth.Text = (size / 0.393701m).ToString();
             }
             else
             {
@@ -328,8 +333,8 @@ namespace ALNENIX
                 // Text that is neither a placeholder nor a number makes Convert.ToDecimal throw.
                 if ((txtChequeHeight.Text != "H" || txtChequeWidth.Text != "W") && (txtChequeHeight.Text != "ارتفاع" || txtChequeWidth.Text != "عرض"))
                 {
-                    txtChequeHeight.Text = (System.Convert.ToDecimal(txtChequeHeight.Text) * System.Convert.ToDecimal("0.393701")).ToString();
-                    txtChequeWidth.Text = (System.Convert.ToDecimal(txtChequeWidth.Text) * System.Convert.ToDecimal("0.393701")).ToString();
+                    txtChequeHeight.Text = (System.Convert.ToDecimal(txtChequeHeight.Text) * 0.393701m).ToString();
+                    txtChequeWidth.Text = (System.Convert.ToDecimal(txtChequeWidth.Text) * 0.393701m).ToString();
                 }
             }
             // These handlers are run again so every displayed position and width is recalculated
@@ -355,7 +360,7 @@ namespace ALNENIX
                     // Convert.ToInt16 on a decimal rounds half to even and throws
                     // OverflowException above 32767. For example, 2.5 cm gives 94.488, which
                     // becomes 94 px.
-                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtDateY.Value));
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * 37.795275591m), System.Convert.ToInt16(txtDateY.Value));
                 }
                 else
                 {
@@ -370,7 +375,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * 37.795275591m));
                 }
                 else
                 {
@@ -385,7 +390,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtPartyNameY.Value));
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * 37.795275591m), System.Convert.ToInt16(txtPartyNameY.Value));
                 }
                 else
                 {
@@ -400,7 +405,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * 37.795275591m));
                 }
                 else
                 {
@@ -415,7 +420,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtAmountWordsY.Value));
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * 37.795275591m), System.Convert.ToInt16(txtAmountWordsY.Value));
                 }
                 else
                 {
@@ -430,7 +435,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * 37.795275591m));
                 }
                 else
                 {
@@ -445,7 +450,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtAmountWords1Y.Value));
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * 37.795275591m), System.Convert.ToInt16(txtAmountWords1Y.Value));
                 }
                 else
                 {
@@ -460,7 +465,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * 37.795275591m));
                 }
                 else
                 {
@@ -475,7 +480,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtAmountY.Value));
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * 37.795275591m), System.Convert.ToInt16(txtAmountY.Value));
                 }
                 else
                 {
@@ -490,7 +495,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * 37.795275591m));
                 }
                 else
                 {
@@ -505,7 +510,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtCrossY.Value));
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * 37.795275591m), System.Convert.ToInt16(txtCrossY.Value));
                 }
                 else
                 {
@@ -519,7 +524,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * 37.795275591m));
                 }
                 else
                 {
@@ -534,7 +539,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * System.Convert.ToDecimal("37.795275591")), System.Convert.ToInt16(txtACPayeeY.Value));
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * 37.795275591m), System.Convert.ToInt16(txtACPayeeY.Value));
                 }
                 else
                 {
@@ -548,7 +553,7 @@ namespace ALNENIX
             {
                 if (comboBox1.Text == "Centimeter")
                 {
-                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * System.Convert.ToDecimal("37.795275591")));
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * 37.795275591m));
                 }
                 else
                 {

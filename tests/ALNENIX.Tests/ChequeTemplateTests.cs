@@ -55,6 +55,33 @@ namespace ALNENIX.Tests
         }
 
         [Fact]
+        public void The_editor_shows_the_cheque_size_in_centimetres_where_the_decimal_separator_is_a_comma()
+        {
+            Db.Fresh();
+            AddTemplates("Bank One");
+            Db.Execute("update tbl_ChequeTemplate set Height = '378', Width = '756'");
+            Ui.Run(() =>
+            {
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try
+                {
+                    frm_ChequeTemplate list = new frm_ChequeTemplate();
+                    list.Show();
+                    Ui.Call(list, "barButtonItem3_ItemClick", list, new DevExpress.XtraBars.ItemClickEventArgs(null));
+                    frm_PopChequeTemplate editor = Ui.Open<frm_PopChequeTemplate>();
+                    Assert.Equal(10.0m, Math.Round(Convert.ToDecimal(editor.txtChequeHeight.Text), 2));
+                    Assert.Equal(20.0m, Math.Round(Convert.ToDecimal(editor.txtChequeWidth.Text), 2));
+                    Assert.Equal("1,59", Ui.Field<TextEdit>(editor, "txtDateYAxis").Text);
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
+            });
+        }
+
+        [Fact]
         public void The_trial_banner_reads_the_local_ad_list_while_offline()
         {
             Assert.Equal("/Adverts/Trial.html", new AdRotator(Application.StartupPath + "/AdvertsLocal.xml").getURL());

@@ -31,6 +31,7 @@ namespace ALNENIX.Tests
                 designer.txtTemplateName.Text = "Bank One";
                 designer.txtChequeHeight.Text = "8";
                 designer.txtChequeWidth.Text = "17";
+                Ui.Field<ComboBoxEdit>(designer, "comboBox1").Text = "Inch";
                 designer.txtAmountPrefix.Text = "Only";
                 Ui.Field<SpinEdit>(designer, "txtPartyNameX").Text = "150";
                 Ui.Field<SpinEdit>(designer, "txtCrossY").Text = "30";
@@ -46,6 +47,7 @@ namespace ALNENIX.Tests
                 Assert.Equal(150, editor.txtPartyName.Location.X);
                 Assert.Equal(new System.Drawing.Point(250, 30), editor.picBoxCross.Location);
                 Assert.Equal(new System.Drawing.Size(40, 20), editor.groupBox2.BackgroundImage.Size);
+                editor.txtTemplateName.Text = "Bank Uno";
                 editor.txtAmountPrefix.Text = "Only and";
                 Ui.Field<SpinEdit>(editor, "txtDateX").Text = "400";
                 answer = Ui.Answer(true);
@@ -55,12 +57,13 @@ namespace ALNENIX.Tests
             Assert.StartsWith("Cheque Template successfully saved!", saved);
             Assert.StartsWith("Cheque Template updated succesfully!", updated);
             Assert.Equal(1L, Db.Scalar("select count(*) from tbl_ChequeTemplate"));
-            Assert.Equal("Only and", clsFunctions.getfield_val("tbl_ChequeTemplate", "WordPrefix", "where TemplateName = 'Bank One'"));
-            Assert.Equal("150", clsFunctions.getfield_val("tbl_ChequeTemplate", "PartyX_axis", "where TemplateName = 'Bank One'"));
-            Assert.Equal("400", clsFunctions.getfield_val("tbl_ChequeTemplate", "DateX_axis", "where TemplateName = 'Bank One'"));
-            Assert.Equal(8 * 37.795275591, Convert.ToDouble(clsFunctions.getfield_val("tbl_ChequeTemplate", "Height", "where TemplateName = 'Bank One'")), 6);
-            Assert.Equal("250", clsFunctions.getfield_val("tbl_ChequeTemplate", "BearerX_axis", "where TemplateName = 'Bank One'"));
-            Assert.Equal("30", clsFunctions.getfield_val("tbl_ChequeTemplate", "BearerY_axis", "where TemplateName = 'Bank One'"));
+            Assert.Equal("Only and", clsFunctions.getfield_val("tbl_ChequeTemplate", "WordPrefix", "where TemplateName = 'Bank Uno'"));
+            Assert.Equal("150", clsFunctions.getfield_val("tbl_ChequeTemplate", "PartyX_axis", "where TemplateName = 'Bank Uno'"));
+            Assert.Equal("400", clsFunctions.getfield_val("tbl_ChequeTemplate", "DateX_axis", "where TemplateName = 'Bank Uno'"));
+            Assert.Equal(8 * 37.795275591, Convert.ToDouble(clsFunctions.getfield_val("tbl_ChequeTemplate", "Height", "where TemplateName = 'Bank Uno'")), 6);
+            Assert.Equal("250", clsFunctions.getfield_val("tbl_ChequeTemplate", "BearerX_axis", "where TemplateName = 'Bank Uno'"));
+            Assert.Equal("30", clsFunctions.getfield_val("tbl_ChequeTemplate", "BearerY_axis", "where TemplateName = 'Bank Uno'"));
+            Assert.EndsWith(", 8pt, style=Bold", clsFunctions.getfield_val("tbl_ChequeTemplate", "Font", "where TemplateName = 'Bank Uno'"));
             Assert.Equal(File.ReadAllBytes(cheque), (byte[])Db.Scalar("select ChequeImage from tbl_ChequeTemplate"));
         }
 
@@ -87,9 +90,40 @@ namespace ALNENIX.Tests
                 Ui.Click(designer, "txtPartyYAxis_Leave");
                 Assert.Equal(184, designer.txtPartyName.Location.Y);
 
+                designer.txtChequeHeight.Text = "6";
+                designer.txtChequeWidth.Text = "3";
+                Ui.Field<ComboBoxEdit>(designer, "comboBox1").Text = "Centimeter";
+                Assert.Equal(15.24, Convert.ToDouble(designer.txtChequeHeight.Text), 4);
+                Assert.Equal(7.62, Convert.ToDouble(designer.txtChequeWidth.Text), 4);
+
                 Ui.Click(designer, "btnReset_Click");
                 Assert.Equal(new System.Drawing.Point(57, 101), designer.txtPartyName.Location);
             });
+        }
+
+        [Fact]
+        public void Save_reports_a_failed_insert_and_keeps_the_designer_open()
+        {
+            Db.Fresh();
+            Db.Execute("create trigger refuse before insert on tbl_ChequeTemplate begin select raise(abort, 'refused'); end");
+            string error = null, saved = null;
+            Ui.Run(() =>
+            {
+                frm_PopChequeTemplate designer = new frm_PopChequeTemplate();
+                designer.Show();
+                designer.txtTemplateName.Text = "Bank One";
+                designer.txtChequeHeight.Text = "8";
+                designer.txtChequeWidth.Text = "17";
+                Func<string> answer = Ui.Answer(true);
+                Ui.When(f => f is MyNewMessageBox && !designer.IsDisposed && Ui.Field<Label>(f, "lblMessage").Text.StartsWith("Cheque Template successfully saved!"),
+                    box => { saved = "shown"; box.DialogResult = DialogResult.No; });
+                Ui.Click(designer, "btnSave_Click");
+                error = answer();
+                Assert.True(designer.Visible);
+            });
+            Assert.Equal("Error occured during saving the cheque template", error);
+            Assert.Null(saved);
+            Assert.Equal(0L, Db.Scalar("select count(*) from tbl_ChequeTemplate"));
         }
 
         [Fact]
