@@ -170,6 +170,7 @@ namespace ALNENIX
                 getCount = Convert.ToInt64(TblDataReader[0].ToString());
                 TblDataReader.Close();
                 TblDataReader.Dispose();
+                cmdTbl.Dispose();
             }
             // Returns 0 when openDB fails, which cannot be told apart from an empty table.
             return getCount;
@@ -466,7 +467,10 @@ namespace ALNENIX
                     frmPop.Focus();
                 }
             }
-            catch (Exception ex) { };
+            catch (Exception ex)
+            {
+                NewMessageBox.Show("Error occured during deleting the cheque template", "Ok", "Cancel", true, false);
+            };
         }
 
         private void timer1_Tick(object sender, EventArgs e)

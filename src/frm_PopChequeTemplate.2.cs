@@ -39,7 +39,7 @@ namespace ALNENIX
                 {
                     if (this.IsOk())
                     {
-                        error.Dispose();
+                        error.Clear();
                         if (Sys.clsAdo.openDB())
                         {
 

@@ -100,6 +100,7 @@ namespace ALNENIX
                 getcnt = Convert.ToInt64(dr[0].ToString());
                 dr.Close();
                 dr.Dispose();
+                sqlcom.Dispose();
             }
             return getcnt;
         }
@@ -252,16 +253,19 @@ namespace ALNENIX
             txtACPayYAxis.Text = "";
             Flag = true;
             SizeFlag = true;
-            // Disposing the providers clears any error icons. IsOk still calls these same
+            // Clearing the providers removes any error icons. IsOk still calls these same
             // instances afterwards.
-            error.Dispose();
-            error1.Dispose();
+            error.Clear();
+            error1.Clear();
         }
 
         public void GetImage(string pic)
         {
-            // Image.FromFile keeps the file locked until the image is disposed.
+            // Image.FromFile keeps the file locked until the image is disposed, so the image it
+            // replaces is disposed.
+            Image old = groupBox2.BackgroundImage;
             groupBox2.BackgroundImage = Image.FromFile(pic);
+            if (old != null) old.Dispose();
         }
 
         private void btnSelectImage_Click(object sender, EventArgs e)
@@ -274,14 +278,18 @@ namespace ALNENIX
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 ImageName = ofd.FileName;
-                // new Bitmap keeps the chosen file open for as long as the bitmap lives.
+                // new Bitmap keeps the chosen file open for as long as the bitmap lives, so the
+                // image it replaces is disposed.
                 Bitmap b = new Bitmap(ImageName);
+                Image old = groupBox2.BackgroundImage;
                 groupBox2.BackgroundImage = b;
+                if (old != null) old.Dispose();
                 ImageFlag = true;
             }
             ofd.AddExtension = true;
             ofd.CheckFileExists = true;
             ofd.CheckPathExists = true;
+            ofd.Dispose();
         }
 
         private void btnResetImage_Click(object sender, EventArgs e)
@@ -371,21 +379,24 @@ namespace ALNENIX
         }
 
         /// <summary>
-        /// Checks only the name during an update. Unlike IsOk, it uses a new local ErrorProvider on
-        /// each call, so an earlier icon is never cleared here.
+        /// Checks only the name during an update. Like IsOk, it marks the name on the form's error
+        /// provider and clears that mark once the name is given.
         /// </summary>
         private bool IsUpdate()
         {
             bool flag = true;
             if (txtTemplateName.Text == "")
             {
-                ErrorProvider error = new ErrorProvider();
                 error.SetIconAlignment(txtTemplateName, ErrorIconAlignment.MiddleRight);
                 if (Language == "Arabic")
                     error.SetError(txtTemplateName, "اسم النموذج إجباري");
                 else
                 error.SetError(txtTemplateName, "Template name is mandatory!");
                 flag = false;
+            }
+            else
+            {
+                error.SetError(txtTemplateName, string.Empty);
             }
             // The duplicate check runs even when the name is empty, so an empty name can show both
             // the icon and the message.
