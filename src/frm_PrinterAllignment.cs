@@ -188,12 +188,13 @@ namespace ALNENIX
                 cmd6.ExecuteNonQuery();
                 cmd6.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                NewMessageBox.Show("Error occured while saving the printer settings. Error: " + ex.Message, "Ok", "Cancel", true, false);
+                return;
             }
-            // Runs after the try/catch, so this message appears and the form closes even if an
-            // update threw and the remaining settings were not written.
+            // Reached only when every update ran: a failed one shows its error above and the form
+            // stays open.
             NewMessageBox.Show("Printer Settings saved successfully", "Ok", "Cancel", true, false);
             Close();
         }

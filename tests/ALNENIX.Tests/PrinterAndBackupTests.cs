@@ -34,6 +34,25 @@ namespace ALNENIX.Tests
             Assert.Equal("True", clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Print Setting Print Area'"));
             Assert.Equal("True", clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Print Setting Orientation'"));
         }
+
+        [Fact]
+        public void Save_that_cannot_write_a_setting_shows_the_error_and_stays_open()
+        {
+            Db.Fresh();
+            Db.Execute("create trigger refuse before update on tbl_Settings when new.SettingName = 'Print Setting Print Area' begin select raise(abort, 'database is locked'); end");
+            string message = null;
+            Ui.Run(() =>
+            {
+                frm_PrinterAllignment form = new frm_PrinterAllignment();
+                form.Show();
+                Ui.Field<CheckEdit>(form, "chkBack").Checked = true;
+                Func<string> answer = Ui.Answer(true);
+                Ui.Click(form, "btnSavePrint_Click");
+                message = answer();
+                Assert.True(form.Visible);
+            });
+            Assert.StartsWith("Error occured while saving the printer settings.", message);
+        }
     }
 
     public class DatabaseBackupTests
