@@ -145,7 +145,7 @@ namespace ALNENIX
 			      
                         NewMessageBox.Show(ev + " transaction completed successfully!", "Ok", "Cancel", true, false);
             
-            f4.Close();					
+            if (f4 != null) f4.Close();					
              			Close();
 		      }
 		        }

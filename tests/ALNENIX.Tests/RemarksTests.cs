@@ -54,6 +54,26 @@ namespace ALNENIX.Tests
         }
 
         [Fact]
+        public void Cancelling_a_cheque_while_no_cheque_entry_is_open_sets_its_status_and_closes()
+        {
+            Db.Fresh();
+            AddCheque();
+            string done = null;
+            Ui.Run(() =>
+            {
+                frm_Remarks remarks = new frm_Remarks { Active = "Cancelled", FormName = "Cheque", fk = "1" };
+                remarks.Show();
+                remarks.txtRemarks.Text = "Written in error";
+                Func<string> answer = Ui.Answer(true);
+                Ui.Click(remarks, "btnInActive_Click");
+                done = answer();
+                Assert.False(remarks.Visible);
+            });
+            Assert.Equal("Cancelled transaction completed successfully!", done);
+            Assert.Equal("Cancelled", clsFunctions.getfield_val("tbl_BankCheques", "ChequeStatus", "where ChequeNo = '000301'"));
+        }
+
+        [Fact]
         public void Applying_without_a_remark_is_refused()
         {
             Db.Fresh();
