@@ -228,15 +228,17 @@ namespace ALNENIX
             return isok;
         }
         /// <summary>
-        /// A non-empty amount is reformatted to two decimals, so "12.5" becomes "12.50". The saved
-        /// Amount therefore always has two decimals after this check.
+        /// A valid amount is reformatted to two decimals, so "12.5" becomes "12.50". The saved
+        /// Amount therefore always has two decimals after this check. An empty amount, or one
+        /// that is no number such as "1.2.3", is flagged.
         /// </summary>
         private bool IsAmountOk()
         {
             bool isok = true;
             bool isnum = false;
             string num = txtAmount.Text;
-            if (txtAmount.Text == "")
+            double amount;
+            if (!double.TryParse(txtAmount.Text, out amount))
             {
                 error.SetIconAlignment(txtAmount, ErrorIconAlignment.MiddleRight);
                 if (Language == "Arabic")
@@ -247,7 +249,6 @@ namespace ALNENIX
             }
             else
             {
-                double amount = Convert.ToDouble(txtAmount.Text);
                 txtAmount.Text = string.Format("{0:0.00}", amount);
                 error.SetError(txtAmount, string.Empty);
             }
@@ -516,6 +517,7 @@ namespace ALNENIX
                         catch (Exception ex)
                         {
                             NewMessageBox.Show("Error occured while saving the cheque. Error: " + ex, "Ok", "Cancel", true, false);
+                            return;
                         }
 
                         // After an insert, Save stays disabled until ResetControlValues turns it
@@ -546,6 +548,7 @@ namespace ALNENIX
                         catch (Exception ex)
                         {
                             NewMessageBox.Show("Error occured while saving the cheque. Error: " + ex, "Ok", "Cancel", true, false);
+                            return;
                         }
 
                         PartyName_ = clsFunctions.getfield_val("tbl_Party", "PartyName", "where PartyID = '" + EscapeSql(PartyID) + "'");
@@ -734,8 +737,8 @@ namespace ALNENIX
 
                         word = translateWholeNumber(number.Substring(0, pos)) + place + translateWholeNumber(number.Substring(pos));
                     }
-                    //ignore digit grouping names
-                    if (word.Trim().Equals(place.Trim())) word = "";
+                    //ignore digit grouping names of an all-zero group, so "000500" gives no "Thousand"
+                    if (word.Trim().StartsWith(place.Trim())) word = word.Trim().Substring(place.Trim().Length);
                 }
             }
             catch { }
@@ -908,8 +911,9 @@ namespace ALNENIX
             {
                 int RetVal = 0;
                 // The device name is placed inside single quotes in the WMI path, so a name
-                // containing a quote changes the path.
-                string printDevice = "win32_printer.DeviceId='" + printerDevice + "'";
+                // containing a quote changes the path. A network printer's backslashes
+                // (\\server\printer) are doubled, as a WMI path needs.
+                string printDevice = "win32_printer.DeviceId='" + printerDevice.Replace("\\", "\\\\") + "'";
                 using (ManagementObject printer =
                         new ManagementObject(printDevice))
                 {
@@ -1008,6 +1012,7 @@ namespace ALNENIX
                                     catch (Exception ex)
                                     {
                                         NewMessageBox.Show("Error occured while saving the cheque. Error: " + ex, "Ok", "Cancel", true, false);
+                                        return;
                                     }
                                     btnSave.Enabled = false;
                                 }
@@ -1038,6 +1043,7 @@ namespace ALNENIX
                                     catch (Exception ex)
                                     {
                                         NewMessageBox.Show("Error occured while saving the cheque. Error: " + ex, "Ok", "Cancel", true, false);
+                                        return;
                                     }
                                 }
                                 string CheckNumber = ChequeNo;
@@ -1232,6 +1238,8 @@ namespace ALNENIX
             c_ChequeTemplate.TemplateByBank(BankID, FontFlag, _Font);
             c_ChequeTemplate.Values(ChequeNo1, value, ACPay, PartyName, AmountFormatted, BankID);
             c_ChequeTemplate.btnPrint_Click(sender, e);
+            posted.Close();
+            posted.Dispose();
             cmd.Dispose();
 
             // These writes run only when the connection opens. When it does not, the cheque has

@@ -1,6 +1,7 @@
 // Stand-in for the members of System.Management (WMI) the program calls: Mono's System.Management
 // does not work. InvokeMethod("SetDefaultPrinter") on a win32_printer.DeviceId='NAME' object makes
-// that printer the CUPS default (lpoptions -d NAME) and answers ReturnValue 0 on success.
+// that printer the CUPS default (lpoptions -d NAME) and answers ReturnValue 0 on success. As in WMI,
+// a doubled backslash in NAME stands for one.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -46,7 +47,7 @@ namespace System.Management
                 throw new NotSupportedException(methodName);
             }
             int start = path.IndexOf('\'') + 1;
-            string printer = path.Substring(start, path.LastIndexOf('\'') - start);
+            string printer = path.Substring(start, path.LastIndexOf('\'') - start).Replace("\\\\", "\\");
             Process lpoptions = Process.Start(new ProcessStartInfo("lpoptions", "-d \"" + printer + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             lpoptions.StandardOutput.ReadToEnd();
             lpoptions.WaitForExit();

@@ -85,6 +85,63 @@ namespace ALNENIX.Tests
         }
 
         [Fact]
+        public void Save_of_an_amount_that_is_no_number_flags_it_and_stores_nothing()
+        {
+            Prepare(3);
+            Ui.Run(() =>
+            {
+                frm_PopCheques entry = NewCheque("000104", "Acme Trading", "1.2.3");
+                Ui.Click(entry, "btnSave_Click");
+                Assert.Equal("Enter an amount!", Ui.Field<ErrorProvider>(entry, "error").GetError(entry.txtAmount));
+            });
+            Assert.Equal(0L, Db.Scalar("select count(*) from tbl_BankCheques"));
+        }
+
+        [Fact]
+        public void Save_and_print_that_cannot_store_the_cheque_shows_the_error_and_prints_nothing()
+        {
+            Prepare(3);
+            Db.Execute("create trigger refuse before insert on tbl_BankCheques begin select raise(abort, 'database is locked'); end");
+            string message = null;
+            Ui.Run(() =>
+            {
+                frm_PopCheques entry = NewCheque("000105", "Acme Trading", "10");
+                Func<string> answer = Ui.Answer(true);
+                Ui.Click(entry, "btnSavePrint_Click");
+                message = answer();
+                Assert.True(entry.Visible);
+            });
+            Assert.StartsWith("Error occured while saving the cheque.", message);
+            Assert.Equal("3", clsFunctions.getfield_val("tbl_PrintCount", "PrintCount", "where Date = '" + Month + "'"));
+        }
+
+        [Fact]
+        public void Amount_in_words_leaves_out_an_empty_thousands_group()
+        {
+            Db.Fresh();
+            Assert.Equal("One Million Five Hundred", frm_PopCheques.changeCurrencyToWords("1000500.00").Trim());
+        }
+
+        [Fact]
+        public void A_cheque_opened_from_the_list_and_saved_and_printed_keeps_its_number()
+        {
+            Prepare(3);
+            Db.AddCheque("Bank One", "000202", DateTime.Today.ToString("yyyy-MM-dd"), "Acme", "99", "True", "Drafted");
+            string folder = Pdf.EmptyFolder();
+            Ui.Run(() =>
+            {
+                frm_Cheques list = new frm_Cheques();
+                list.Show();
+                Ui.Click(list, "btnOpen_Click");
+                frm_PopCheques entry = Ui.Open<frm_PopCheques>();
+                Ui.Answer(false);
+                Ui.Click(entry, "btnSavePrint_Click");
+            });
+            Assert.Contains("Acme", Pdf.WaitForText(folder));
+            Assert.Equal("Issued", clsFunctions.getfield_val("tbl_BankCheques", "ChequeStatus", "where ChequeNo = '000202'"));
+        }
+
+        [Fact]
         public void A_cheque_opened_from_the_list_and_saved_updates_its_row()
         {
             Prepare(3);
