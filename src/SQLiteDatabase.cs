@@ -58,13 +58,14 @@ namespace ALNENIX
         private void Execute(string sql, Dictionary<string, string> data)
         {
             clsAdo.openDB();
-            SQLiteCommand cmd = new SQLiteCommand(sql, clsAdo.CN);
-            foreach (string value in data.Values)
+            using (SQLiteCommand cmd = new SQLiteCommand(sql, clsAdo.CN))
             {
-                cmd.Parameters.AddWithValue("@p" + cmd.Parameters.Count, value);
+                foreach (string value in data.Values)
+                {
+                    cmd.Parameters.AddWithValue("@p" + cmd.Parameters.Count, value);
+                }
+                cmd.ExecuteNonQuery();
             }
-            cmd.ExecuteNonQuery();
-            cmd.Dispose();
         }
     }
 }

@@ -171,22 +171,25 @@ namespace ALNENIX
         {
             try
             {
-                SQLiteCommand cmd4 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Alignment'", clsAdo.CN);
-                cmd4.Parameters.AddWithValue("@SettingValue", rdAllignment.EditValue.ToString());
-                cmd4.ExecuteNonQuery();
-                cmd4.Dispose();
+                using (SQLiteCommand cmd4 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Alignment'", clsAdo.CN))
+                {
+                    cmd4.Parameters.AddWithValue("@SettingValue", rdAllignment.EditValue.ToString());
+                    cmd4.ExecuteNonQuery();
+                }
 
-                SQLiteCommand cmd5 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Print Area'", clsAdo.CN);
-                // Stored as bool.ToString() ("True"/"False") so the Load handler's
-                // Convert.ToBoolean can read it back.
-                cmd5.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(chkBack.EditValue).ToString());
-                cmd5.ExecuteNonQuery();
-                cmd5.Dispose();
+                using (SQLiteCommand cmd5 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Print Area'", clsAdo.CN))
+                {
+                    // Stored as bool.ToString() ("True"/"False") so the Load handler's
+                    // Convert.ToBoolean can read it back.
+                    cmd5.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(chkBack.EditValue).ToString());
+                    cmd5.ExecuteNonQuery();
+                }
 
-                SQLiteCommand cmd6 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Orientation'", clsAdo.CN);
-                cmd6.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(ChkgpPrinter.EditValue).ToString());
-                cmd6.ExecuteNonQuery();
-                cmd6.Dispose();
+                using (SQLiteCommand cmd6 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Orientation'", clsAdo.CN))
+                {
+                    cmd6.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(ChkgpPrinter.EditValue).ToString());
+                    cmd6.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
