@@ -554,13 +554,13 @@ namespace ALNENIX
                     // Both bounds are inclusive and passed as yyyy-MM-dd text, so IssueDate must
                     // be stored in that same text form for the comparison to order correctly. For
                     // example, "2012-08-04" <= IssueDate <= "2012-08-10" keeps every row from the
-                    // 4th to the 10th. A chosen status and party narrow the rows; All, or no
-                    // choice, leaves them out. Cheques record no cheque book, so the book
-                    // cannot narrow them.
+                    // 4th to the 10th. A chosen status and party narrow the rows; All leaves
+                    // them out, and with no status chosen the Issued cheques are shown. Cheques
+                    // record no cheque book, so the book cannot narrow them.
                     Cmd.CommandText = "Select * FROM tbl_BankCheques where IssueDate >= @FromDate and  IssueDate <= @ToDate and (@Status = '' or ChequeStatus = @Status) and (@Party = '' or PartyName = @Party) order by IssueDate";
                     Cmd.Parameters.AddWithValue("@FromDate", dtFromDate.Value.ToString("yyyy-MM-dd"));
                     Cmd.Parameters.AddWithValue("@ToDate", dtToDate.Value.ToString("yyyy-MM-dd"));
-                    Cmd.Parameters.AddWithValue("@Status", cmbChequeStatus.Properties.Items.Contains(cmbChequeStatus.Text.Trim()) ? cmbChequeStatus.Text.Trim() : "");
+                    Cmd.Parameters.AddWithValue("@Status", chkShowStatusAll.Checked ? "" : cmbChequeStatus.Properties.Items.Contains(cmbChequeStatus.Text.Trim()) ? cmbChequeStatus.Text.Trim() : "Issued");
                     Cmd.Parameters.AddWithValue("@Party", cmbParty.EditValue == null ? "" : cmbParty.Text);
                     // Rows are loaded into the fourth table of a fresh QC dataset. That table is
                     // what the report binds to below.
