@@ -9,7 +9,7 @@ namespace ALNENIX
         /// Field initializers run before the constructor body, so this setting is read once per
         /// form instance. The reload button reads it again.
         /// </summary>
-        string Value = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
+        string gridSize = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
 
         public frm_VoucherListing()
         {
@@ -23,7 +23,7 @@ namespace ALNENIX
             int limit;
             // When the setting is missing or not a whole number, the limit is -1, which SQLite's
             // LIMIT reads as no limit, so every row is shown.
-            if (!int.TryParse(Value, out limit))
+            if (!int.TryParse(gridSize, out limit))
                 limit = -1;
             return limit;
         }
@@ -102,7 +102,7 @@ namespace ALNENIX
         {
             gridView7.ActiveFilter.Clear();
             // The setting is read again so a changed grid size applies without reopening the form.
-            Value = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
+            gridSize = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
             gridControl4.DataSource = Sys.clsFunctions.gettable("select *  FROM V_Transaction LIMIT " + GridLimit());
             // If the check item was on, clearing it raises CheckedChanged, which reloads the grid
             // a second time with the same limit.
