@@ -53,11 +53,9 @@ namespace ALNENIX
                 // cell, is swallowed, so no voucher opens.
                 PK = Convert.ToDouble(gridView7.GetRowCellValue(gridView7.FocusedRowHandle, gridView7.Columns[0]).ToString());
 
-                string tt = "Withdrawal";
-                frm_PrintPaymentVoucher frm = null;
-                frm = new frm_PrintPaymentVoucher();
+                frm_PrintPaymentVoucher frm = new frm_PrintPaymentVoucher();
                 frm.PK = PK;
-                frm.TransactionType = tt;
+                frm.TransactionType = "Withdrawal";
                 frm.TransactionSource = "Cheque Transaction";
                 frm.Show();
             }
