@@ -352,8 +352,7 @@ namespace ALNENIX
 
         bool IsOk()
         {
-            bool ok = true;
-            return ok;
+            return true;
 
         }
         /// <summary>
