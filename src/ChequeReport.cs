@@ -372,8 +372,8 @@ namespace ALNENIX
                 {
                     try
                     {
-                        AdRotator oele = new AdRotator("http://ads.vendor.example/R2/V-2.0/ADS/AdvertsOnline.xml");
-                        Adurl = oele.getURL();
+                        AdRotator adRotator = new AdRotator("http://ads.vendor.example/R2/V-2.0/ADS/AdvertsOnline.xml");
+                        Adurl = adRotator.getURL();
                         BannerBrowser.Url = new Uri(Adurl);
                     }
                     catch (System.Exception ex)
@@ -385,8 +385,8 @@ namespace ALNENIX
                 {
                     try
                     {
-                        AdRotator oele = new AdRotator(Application.StartupPath + "/AdvertsLocal.xml");
-                        Adurl = oele.getURL();
+                        AdRotator adRotator = new AdRotator(Application.StartupPath + "/AdvertsLocal.xml");
+                        Adurl = adRotator.getURL();
                         // Local adverts give a path relative to the startup folder, which is
                         // turned into a file URI here.
                         BannerBrowser.Url = new Uri("file:///" + Application.StartupPath + Adurl);
