@@ -405,25 +405,25 @@ namespace ALNENIX
             // A successful DNS lookup of the product host counts as connected, and any exception
             // counts as offline.
             bool IsConnected;
-            string Stringo;
+            string comment;
             try
             {
                 System.Net.IPHostEntry myhost = System.Net.Dns.GetHostEntry("www.product-site.example");
                 IsConnected = true;
-                Stringo = "True";
+                comment = "True";
 
             }
             catch
             {
                 IsConnected = false;
-                Stringo = "False";
+                comment = "False";
             }
 
             // The outcome is saved as the text True or False in the Comment of the Startup setting
             // row.
-            SQLiteCommand sq2 = new SQLiteCommand("update tbl_Settings set Comment= '" + Stringo + "' where SettingName = 'Startup'", clsAdo.CN);
-            sq2.ExecuteNonQuery();
-            sq2.Dispose();
+            SQLiteCommand cmd = new SQLiteCommand("update tbl_Settings set Comment= '" + comment + "' where SettingName = 'Startup'", clsAdo.CN);
+            cmd.ExecuteNonQuery();
+            cmd.Dispose();
 
             return IsConnected;
 
