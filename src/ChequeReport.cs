@@ -408,7 +408,7 @@ namespace ALNENIX
             string comment;
             try
             {
-                System.Net.IPHostEntry myhost = System.Net.Dns.GetHostEntry("www.product-site.example");
+                System.Net.Dns.GetHostEntry("www.product-site.example");
                 IsConnected = true;
                 comment = "True";
 

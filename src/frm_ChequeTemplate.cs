@@ -125,7 +125,7 @@ namespace ALNENIX
             {
                 // Only a DNS lookup is made. Resolving the host counts as online even if no HTTP
                 // request would succeed.
-                var host = Dns.GetHostEntry("www.product-site.example");
+                Dns.GetHostEntry("www.product-site.example");
                 connect = true;
                 Comment = "True";
             }
