@@ -477,9 +477,9 @@ namespace ALNENIX
                 {
                     // Fills the cheque book lookup. IDs are kept as the value while the book
                     // number is what the user sees.
-                    SQLiteDataAdapter cmb = new SQLiteDataAdapter("Select ChequeBookID, ChequeBookNo from tbl_ChequeBook", clsAdo.CN);
+                    SQLiteDataAdapter adapter = new SQLiteDataAdapter("Select ChequeBookID, ChequeBookNo from tbl_ChequeBook", clsAdo.CN);
                     DataTable dt = new DataTable();
-                    cmb.Fill(dt);
+                    adapter.Fill(dt);
                     cmbChequeBook.Properties.DataSource = dt.DefaultView;
                     // PopulateColumns creates the Columns collection, so it must run before the ID
                     // column can be hidden.
@@ -501,9 +501,9 @@ namespace ALNENIX
             {
                 try
                 {
-                    SQLiteDataAdapter cmb = new SQLiteDataAdapter("Select PartyID, PartyName from tbl_Party", clsAdo.CN);
+                    SQLiteDataAdapter adapter = new SQLiteDataAdapter("Select PartyID, PartyName from tbl_Party", clsAdo.CN);
                     DataTable dt = new DataTable();
-                    cmb.Fill(dt);
+                    adapter.Fill(dt);
                     cmbParty.Properties.DataSource = dt.DefaultView;
                     // PopulateColumns must run before the PartyID column can be looked up and
                     // hidden.
