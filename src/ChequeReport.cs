@@ -580,9 +580,7 @@ namespace ALNENIX
                     reportViewer1.LocalReport.DataSources.Add(rs1);
 
                     isTrial = Convert.ToBoolean(clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Trial'"));
-                    string txtPowered;
-
-                    txtPowered = "Powered by QC ver. 2.0  ";
+                    string txtPowered = "Powered by QC ver. 2.0  ";
                     // The parameter names must match those defined in the rdlc. The dates are
                     // shown there as dd-MMM-yyyy, for example 04-Aug-2012.
                     ReportParameter[] rp = new ReportParameter[]
