@@ -55,7 +55,7 @@ namespace ALNENIX
                     isTrial = Convert.ToBoolean(Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Trial'"));
                     
                     // Uses the logo path of the company with the highest CompanyID.
-                    string cname  =    Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
+                    string logoPath = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
                     string user = Sys.clsApp.app_currentuser.ToUpper();
                     string powered = "Powered by QC ver. 1.0  ";
                     // Both branches set the same three parameters; only parPowered differs, left
@@ -69,7 +69,7 @@ namespace ALNENIX
 
                         reportParam = new Microsoft.Reporting.WinForms.ReportParameter("parUser", user);
                         reportParam2 = new Microsoft.Reporting.WinForms.ReportParameter("parPowered", powered);
-                        reportParam3 = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + cname);
+                        reportParam3 = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + logoPath);
                         p[0] = reportParam;
                         p[1] = reportParam2;
                         p[2] = reportParam3;
@@ -83,7 +83,7 @@ namespace ALNENIX
 
                         reportParam = new Microsoft.Reporting.WinForms.ReportParameter("parUser", user);
                         reportParam2 = new Microsoft.Reporting.WinForms.ReportParameter("parPowered","");
-                        reportParam3 = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + cname);
+                        reportParam3 = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + logoPath);
                         p[0] = reportParam;
                         p[1] = reportParam2;
                         p[2] = reportParam3;
