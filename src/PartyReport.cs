@@ -48,7 +48,7 @@ namespace ALNENIX
                     reportRds.Name = "QC_dtParty";
                     reportRds.Value = ds.Tables[2];                    
                     this.reportViewer1.LocalReport.DataSources.Add(reportRds);
-                    Microsoft.Reporting.WinForms.ReportParameter reportParam;
+                    Microsoft.Reporting.WinForms.ReportParameter userParam;
                     // Convert.ToBoolean accepts only "True" or "False" in any case and gives false
                     // for null; any other stored value throws into the catch below, so no report
                     // is shown.
@@ -63,30 +63,30 @@ namespace ALNENIX
                     if (isTrial)
                     {                        
 
-                        Microsoft.Reporting.WinForms.ReportParameter reportParam2;                        
-                        Microsoft.Reporting.WinForms.ReportParameter reportParam3;
+                        Microsoft.Reporting.WinForms.ReportParameter poweredParam;                        
+                        Microsoft.Reporting.WinForms.ReportParameter pathParam;
                         Microsoft.Reporting.WinForms.ReportParameter[] p = new  Microsoft.Reporting.WinForms.ReportParameter[3];
 
-                        reportParam = new Microsoft.Reporting.WinForms.ReportParameter("parUser", user);
-                        reportParam2 = new Microsoft.Reporting.WinForms.ReportParameter("parPowered", powered);
-                        reportParam3 = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + logoPath);
-                        p[0] = reportParam;
-                        p[1] = reportParam2;
-                        p[2] = reportParam3;
+                        userParam = new Microsoft.Reporting.WinForms.ReportParameter("parUser", user);
+                        poweredParam = new Microsoft.Reporting.WinForms.ReportParameter("parPowered", powered);
+                        pathParam = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + logoPath);
+                        p[0] = userParam;
+                        p[1] = poweredParam;
+                        p[2] = pathParam;
                         reportViewer1.LocalReport.SetParameters(p);
                     }
                     else
                     {
-                        Microsoft.Reporting.WinForms.ReportParameter reportParam2;
-                        Microsoft.Reporting.WinForms.ReportParameter reportParam3;
+                        Microsoft.Reporting.WinForms.ReportParameter poweredParam;
+                        Microsoft.Reporting.WinForms.ReportParameter pathParam;
                         Microsoft.Reporting.WinForms.ReportParameter[] p = new  Microsoft.Reporting.WinForms.ReportParameter[3];
 
-                        reportParam = new Microsoft.Reporting.WinForms.ReportParameter("parUser", user);
-                        reportParam2 = new Microsoft.Reporting.WinForms.ReportParameter("parPowered","");
-                        reportParam3 = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + logoPath);
-                        p[0] = reportParam;
-                        p[1] = reportParam2;
-                        p[2] = reportParam3;
+                        userParam = new Microsoft.Reporting.WinForms.ReportParameter("parUser", user);
+                        poweredParam = new Microsoft.Reporting.WinForms.ReportParameter("parPowered","");
+                        pathParam = new Microsoft.Reporting.WinForms.ReportParameter("Path", @"file:///" + logoPath);
+                        p[0] = userParam;
+                        p[1] = poweredParam;
+                        p[2] = pathParam;
                         reportViewer1.LocalReport.SetParameters(p);
                     }
                     this.reportViewer1.RefreshReport();                    
