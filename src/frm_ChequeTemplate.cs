@@ -361,14 +361,14 @@ namespace ALNENIX
             if (saveFileDialogCSV.ShowDialog() == DialogResult.OK)
             {
                 string path = saveFileDialogCSV.FileName;
-                BaseExportLink OLEDBExportlink;
+                BaseExportLink csvExportLink;
                 ExportTxtProvider csvExportprovider = new ExportTxtProvider(path);
                 csvExportprovider.Separator = ",";
                 csvExportprovider.AlignColumnWidth = false;
-                OLEDBExportlink = gridView3.CreateExportLink(csvExportprovider);
+                csvExportLink = gridView3.CreateExportLink(csvExportprovider);
                 // ExportAll writes every row, not only the selected ones.
-                OLEDBExportlink.ExportAll = true;
-                OLEDBExportlink.ExportTo(true);
+                csvExportLink.ExportAll = true;
+                csvExportLink.ExportTo(true);
             }
         }
 
