@@ -259,8 +259,7 @@ namespace ALNENIX
                 PK = Convert.ToDouble(gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns[0]).ToString());
                 SQLiteCommand cmdChequeTemplate = new SQLiteCommand("select * from tbl_ChequeTemplate where TemplateID=@TemplateID", Sys.clsAdo.CN);
                 cmdChequeTemplate.Parameters.AddWithValue("@TemplateID", PK);
-                SQLiteDataReader readerChequeTemplate = null;
-                readerChequeTemplate = cmdChequeTemplate.ExecuteReader();
+                SQLiteDataReader readerChequeTemplate = cmdChequeTemplate.ExecuteReader();
                 readerChequeTemplate.Read();
                 // "Update" puts the editor into edit mode. The row's key travels in
                 // txtTemplateName.Tag.
