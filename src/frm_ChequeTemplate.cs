@@ -459,11 +459,11 @@ namespace ALNENIX
                     NewMessageBox.Show("Template Delete successfully", "Ok", "Cancel",true, true);
                 // The open instance found by type is refreshed, which normally is this form, so
                 // the deleted row disappears from the grid.
-                frm_ChequeTemplate frmPop = null;
-                if ((frmPop = (frm_ChequeTemplate)IsFormAlreadyOpen(typeof(frm_ChequeTemplate))) != null)
+                frm_ChequeTemplate frmTemplates = null;
+                if ((frmTemplates = (frm_ChequeTemplate)IsFormAlreadyOpen(typeof(frm_ChequeTemplate))) != null)
                 {
-                    frmPop.GridControl1.DataSource = Sys.clsFunctions.gettable("select * from tbl_ChequeTemplate");
-                    frmPop.Focus();
+                    frmTemplates.GridControl1.DataSource = Sys.clsFunctions.gettable("select * from tbl_ChequeTemplate");
+                    frmTemplates.Focus();
                 }
             }
             catch (Exception ex)
