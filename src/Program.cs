@@ -53,8 +53,8 @@ namespace ALNENIX
 
 
             IniFile file = new IniFile(Application.StartupPath + @"\Settings.ini");
-            string str3 = file.GetString("Database", "Path", "");
-            clsAdo.database = str3;
+            string databasePath = file.GetString("Database", "Path", "");
+            clsAdo.database = databasePath;
             CheckInternet();
             if (result)
             {
