@@ -66,7 +66,7 @@ namespace ALNENIX
             }
             if (result3)
             {
-                bool flag2 = false;
+                bool updateFailed = false;
 
                 if (db.CheckInternetFromDb())
                 {
@@ -93,33 +93,33 @@ namespace ALNENIX
                     catch (WebException)
                     {
                         SQLiteDBUpdate();
-                        flag2 = true;
+                        updateFailed = true;
                         
                     }
                     catch (XmlException)
                     {
-                        flag2 = true;
+                        updateFailed = true;
                         SQLiteDBUpdate();
                     }
                     catch (NotSupportedException)
                     {
-                        flag2 = true;
+                        updateFailed = true;
                         SQLiteDBUpdate();
                     }
                     catch (ArgumentException)
                     {
-                        flag2 = true;
+                        updateFailed = true;
                        SQLiteDBUpdate();
                     }
                     catch (Exception)
                     {
-                       flag2 = true;
+                       updateFailed = true;
                       SQLiteDBUpdate();
                     }
                     finally
                     {
                        SQLiteDBUpdate();
-                        if (flag2)
+                        if (updateFailed)
                         {
                             try
                             {
