@@ -70,13 +70,12 @@ namespace ALNENIX
 
                 if (db.CheckInternetFromDb())
                 {
-                    AutoUpdater updater = new AutoUpdater();
                     FeatureClass class2 = new FeatureClass();
-                    IAutoUpdater updater2 = new AutoUpdater();
+                    IAutoUpdater updater = new AutoUpdater();
                     try
                     {
 
-                        updater2.Update();
+                        updater.Update();
 
                         if (clsApp.App_BeautyRBSVoucher == "True")
                         {
@@ -124,7 +123,7 @@ namespace ALNENIX
                             try
                             {
                                 SQLiteDBUpdate();
-                                updater2.RollBack();
+                                updater.RollBack();
                             }
                             catch (Exception)
                             {
