@@ -70,7 +70,6 @@ namespace ALNENIX
 
                 if (db.CheckInternetFromDb())
                 {
-                    FeatureClass class2 = new FeatureClass();
                     IAutoUpdater updater = new AutoUpdater();
                     try
                     {

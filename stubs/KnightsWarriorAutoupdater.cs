@@ -18,8 +18,4 @@ namespace KnightsWarriorAutoupdater
         {
         }
     }
-
-    public class FeatureClass
-    {
-    }
 }
