@@ -319,7 +319,6 @@ namespace ALNENIX
 
         public static bool DatabaseUpdate()
         {
-            bool successfull = true;
             bool value = false;
             try
             {
@@ -344,7 +343,7 @@ namespace ALNENIX
             bool IsValid = true;
             try
             {
-                System.Net.IPHostEntry x = System.Net.Dns.GetHostEntry("www.vendor.example");
+                System.Net.Dns.GetHostEntry("www.vendor.example");
                 IsValid = true;
             }
             catch
