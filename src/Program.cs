@@ -53,8 +53,8 @@ namespace ALNENIX
 
 
             IniFile file = new IniFile(Application.StartupPath + @"\Settings.ini");
-            string str3 = file.GetString("Database", "Path", "");
-            clsAdo.database = str3;
+            string databasePath = file.GetString("Database", "Path", "");
+            clsAdo.database = databasePath;
             CheckInternet();
             if (result)
             {
@@ -66,17 +66,15 @@ namespace ALNENIX
             }
             if (result3)
             {
-                bool flag2 = false;
+                bool updateFailed = false;
 
                 if (db.CheckInternetFromDb())
                 {
-                    AutoUpdater updater = new AutoUpdater();
-                    FeatureClass class2 = new FeatureClass();
-                    IAutoUpdater updater2 = new AutoUpdater();
+                    IAutoUpdater updater = new AutoUpdater();
                     try
                     {
 
-                        updater2.Update();
+                        updater.Update();
 
                         if (clsApp.App_BeautyRBSVoucher == "True")
                         {
@@ -93,38 +91,38 @@ namespace ALNENIX
                     catch (WebException)
                     {
                         SQLiteDBUpdate();
-                        flag2 = true;
+                        updateFailed = true;
                         
                     }
                     catch (XmlException)
                     {
-                        flag2 = true;
+                        updateFailed = true;
                         SQLiteDBUpdate();
                     }
                     catch (NotSupportedException)
                     {
-                        flag2 = true;
+                        updateFailed = true;
                         SQLiteDBUpdate();
                     }
                     catch (ArgumentException)
                     {
-                        flag2 = true;
+                        updateFailed = true;
                        SQLiteDBUpdate();
                     }
                     catch (Exception)
                     {
-                       flag2 = true;
+                       updateFailed = true;
                       SQLiteDBUpdate();
                     }
                     finally
                     {
                        SQLiteDBUpdate();
-                        if (flag2)
+                        if (updateFailed)
                         {
                             try
                             {
                                 SQLiteDBUpdate();
-                                updater2.RollBack();
+                                updater.RollBack();
                             }
                             catch (Exception)
                             {
@@ -321,7 +319,6 @@ namespace ALNENIX
 
         public static bool DatabaseUpdate()
         {
-            bool successfull = true;
             bool value = false;
             try
             {
@@ -346,7 +343,7 @@ namespace ALNENIX
             bool IsValid = true;
             try
             {
-                System.Net.IPHostEntry x = System.Net.Dns.GetHostEntry("www.vendor.example");
+                System.Net.Dns.GetHostEntry("www.vendor.example");
                 IsValid = true;
             }
             catch
