@@ -51,7 +51,7 @@ namespace ALNENIX
         /// cmbLanguage_SelectedIndexChanged. It is reset to false after the controls are rebuilt
         /// for a new language, while Load fills them again.
         /// </summary>
-        private bool Flag = false;
+        private bool isLoaded = false;
         private IContainer components = null;
 
         public frm_Settings()
@@ -66,30 +66,30 @@ namespace ALNENIX
         /// </summary>
         public bool IsOk()
         {
-            bool flag = true;
+            bool isValid = true;
             if (this.txtSign.Text == "")
             {
                 this.error.SetIconAlignment(this.txtSign, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtSign, "Symbol is mandatory!");
-                flag = false;
+                isValid = false;
             }
             else if (this.txtDecimalPart.Text == "")
             {
                 this.error.SetIconAlignment(this.txtDecimalPart, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtDecimalPart, "Decimal Part is mandatory!");
-                flag = false;
+                isValid = false;
             }
             else if (this.cmbCurrency.Text == "")
             {
                 this.error.SetIconAlignment(this.cmbCurrency, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.cmbCurrency, "Currency is mandatory!");
-                flag = false;
+                isValid = false;
             }
             else if (this.txtValue.Text == "" || this.txtValue.Text == "0")
             {
                 this.error.SetIconAlignment(this.txtValue, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtValue, "No. of records are mandatory!");
-                flag = false;
+                isValid = false;
             }
             else
             {
@@ -99,7 +99,7 @@ namespace ALNENIX
                     {
                         this.error.SetIconAlignment(this.txtValue, ErrorIconAlignment.MiddleRight);
                         this.error.SetError(this.txtValue, "Please enter a valid number!");
-                        flag = false;
+                        isValid = false;
                         break;
                     }
                 }
@@ -109,9 +109,9 @@ namespace ALNENIX
             {
                 this.error.SetIconAlignment(this.txtLogo, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtLogo, "Select a file to upload!");
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         private void buttonClear_Click(object sender, System.EventArgs e)
@@ -155,9 +155,9 @@ namespace ALNENIX
                 this.chkUpload.Checked = true;
             }
 
-            // The stored language is shown while Flag is false: on the first load and after the
+            // The stored language is shown while isLoaded is false: on the first load and after the
             // controls are rebuilt for a new language. Otherwise the combo is left blank.
-            if (this.Flag == false)
+            if (this.isLoaded == false)
             {
                 string fieldVal5 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='Language'");
                 this.cmbLanguage.Text = fieldVal5;
@@ -166,7 +166,7 @@ namespace ALNENIX
             {
                 this.cmbLanguage.Text = "";
             }
-            this.Flag = true;
+            this.isLoaded = true;
         }
 
         private void buttonAdd_Click(object sender, System.EventArgs e)
@@ -320,7 +320,7 @@ namespace ALNENIX
             }
             // Only reacts after Load has run. Setting cmbLanguage.Text while loading would
             // otherwise store the language and offer a restart before the user chose anything.
-            if (this.Flag)
+            if (this.isLoaded)
             {
                 if (this.cmbLanguage.Text == "Arabic")
                 {
@@ -337,7 +337,7 @@ namespace ALNENIX
                     cmd.ExecuteNonQuery();
                     cmd.Dispose();
                     this.InitializeComponent();
-                    this.Flag = false;
+                    this.isLoaded = false;
                     this.frm_ChequeConfiguration_Load(this, EventArgs.Empty);
                     // The new language is already saved, so it is stored even if the user
                     // declines. The restart happens only when the box returns Yes.
@@ -354,7 +354,7 @@ namespace ALNENIX
                     cmd.ExecuteNonQuery();
                     cmd.Dispose();
                     this.InitializeComponent();
-                    this.Flag = false;
+                    this.isLoaded = false;
                     this.frm_ChequeConfiguration_Load(this, EventArgs.Empty);
                     if (this.NewMessageBox.Show("Applicaton will restart to change the language", "Ok", "Cancel", true, false) == DialogResult.Yes)
                         Application.Restart();
