@@ -121,7 +121,7 @@ namespace ALNENIX
 
         private void frm_ChequeConfiguration_Load(object sender, System.EventArgs e)
         {
-            string str = Sys.clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName ='CurrencySetting'");
+            string code = Sys.clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName ='CurrencySetting'");
             string[] items = new string[CurrencyList.Count];
             CurrencyList.Descriptions.CopyTo(items, 0);
             this.cmbCurrency.Properties.Items.AddRange(items);
@@ -130,28 +130,27 @@ namespace ALNENIX
             if ((int)ALNENIX.Properties.Settings.Default["CurFrom"] != -1)
                 this.cmbCurrency.SelectedIndex = (int)ALNENIX.Properties.Settings.Default["CurFrom"];
             else
-                this.cmbCurrency.SelectedIndex = CurrencyList.GetCodeIndex(str);
-            string fieldVal1 = Sys.clsFunctions.getfield_val("tbl_Settings", "Comment", "where SettingName ='CurrencySetting'");
-            string fieldVal2 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='CurrencySetting'");
+                this.cmbCurrency.SelectedIndex = CurrencyList.GetCodeIndex(code);
+            string sign = Sys.clsFunctions.getfield_val("tbl_Settings", "Comment", "where SettingName ='CurrencySetting'");
+            string currency = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='CurrencySetting'");
 
             // This overwrites the text chosen by the index above with the currency name stored in
             // SettingValue.
-            this.cmbCurrency.Text = fieldVal2;
+            this.cmbCurrency.Text = currency;
             // The Code column holds the decimal-part name and Comment holds the symbol. This
             // matches how buttonAdd_Click writes them.
-            this.txtDecimalPart.Text = str;
-            this.txtSign.Text = fieldVal1;
-            string fieldVal3 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
-            this.txtValue.Text = fieldVal3;
+            this.txtDecimalPart.Text = code;
+            this.txtSign.Text = sign;
+            this.txtValue.Text = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
             // The logo belongs to the company row with the highest CompanyID. Clearing the logo
             // targets the same row.
-            string fieldVal4 = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
+            string logo = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
             // An empty Logo means no logo, so the upload option stays unchecked and clear stays
             // disabled.
-            if (fieldVal4 != "")
+            if (logo != "")
             {
                 this.lblClearLogo.Enabled = true;
-                this.txtLogo.Text = fieldVal4;
+                this.txtLogo.Text = logo;
                 this.chkUpload.Checked = true;
             }
 
@@ -159,8 +158,7 @@ namespace ALNENIX
             // controls are rebuilt for a new language. Otherwise the combo is left blank.
             if (this.isLoaded == false)
             {
-                string fieldVal5 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='Language'");
-                this.cmbLanguage.Text = fieldVal5;
+                this.cmbLanguage.Text = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='Language'");
             }
             else
             {
@@ -291,8 +289,7 @@ namespace ALNENIX
             cmd.ExecuteNonQuery();
             cmd.Dispose();
             // The value is read back so the box shows what is now stored.
-            string fieldVal = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
-            this.txtLogo.Text = fieldVal;
+            this.txtLogo.Text = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
             this.chkUpload.Checked = false;
             this.NewMessageBox.Show("Logo updated successfully", "Ok", "cancel", true, false);
         }
