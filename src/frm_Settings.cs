@@ -177,34 +177,34 @@ namespace ALNENIX
             // The error icons are dropped once validation passes and the save is about to run.
             this.error.Dispose();
 
-            string str1 = "Update tbl_Settings set SettingValue = @currency, Comment = @sign, Code = @code where SettingName = 'CurrencySetting'";
+            string currencySql = "Update tbl_Settings set SettingValue = @currency, Comment = @sign, Code = @code where SettingName = 'CurrencySetting'";
 
-            string str2 = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
-            string str3 = "update tbl_Settings set SettingValue= @gridsize where SettingName = 'gridsize'";
+            string languageSql = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
+            string gridSizeSql = "update tbl_Settings set SettingValue= @gridsize where SettingName = 'gridsize'";
 
 
-            SQLiteCommand cmd1 = new SQLiteCommand(str1, Sys.clsAdo.CN);
-            cmd1.Parameters.AddWithValue("@currency", this.cmbCurrency.Text);
-            cmd1.Parameters.AddWithValue("@sign", this.txtSign.Text);
-            cmd1.Parameters.AddWithValue("@code", this.txtDecimalPart.Text);
-            cmd1.ExecuteNonQuery();
-            cmd1.Dispose();
-            SQLiteCommand cmd2 = new SQLiteCommand(str2, Sys.clsAdo.CN);
-            cmd2.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
-            cmd2.ExecuteNonQuery();
-            cmd2.Dispose();
-            SQLiteCommand cmd3 = new SQLiteCommand(str3, Sys.clsAdo.CN);
+            SQLiteCommand currencyCmd = new SQLiteCommand(currencySql, Sys.clsAdo.CN);
+            currencyCmd.Parameters.AddWithValue("@currency", this.cmbCurrency.Text);
+            currencyCmd.Parameters.AddWithValue("@sign", this.txtSign.Text);
+            currencyCmd.Parameters.AddWithValue("@code", this.txtDecimalPart.Text);
+            currencyCmd.ExecuteNonQuery();
+            currencyCmd.Dispose();
+            SQLiteCommand languageCmd = new SQLiteCommand(languageSql, Sys.clsAdo.CN);
+            languageCmd.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
+            languageCmd.ExecuteNonQuery();
+            languageCmd.Dispose();
+            SQLiteCommand gridSizeCmd = new SQLiteCommand(gridSizeSql, Sys.clsAdo.CN);
             // The value is trimmed because IsOk rejects spaces but the text may still contain
             // them.
-            cmd3.Parameters.AddWithValue("@gridsize", this.txtValue.Text.Trim());
-            cmd3.ExecuteNonQuery();
-            cmd3.Dispose();
+            gridSizeCmd.Parameters.AddWithValue("@gridsize", this.txtValue.Text.Trim());
+            gridSizeCmd.ExecuteNonQuery();
+            gridSizeCmd.Dispose();
             if (this.chkUpload.Checked)
             {
-                SQLiteCommand cmd4 = new SQLiteCommand("update tbl_Company set Logo = @logo where CompanyID = (select MAX(CompanyID) from tbl_Company)", Sys.clsAdo.CN);
-                cmd4.Parameters.AddWithValue("@logo", this.txtLogo.Text);
-                cmd4.ExecuteNonQuery();
-                cmd4.Dispose();
+                SQLiteCommand logoCmd = new SQLiteCommand("update tbl_Company set Logo = @logo where CompanyID = (select MAX(CompanyID) from tbl_Company)", Sys.clsAdo.CN);
+                logoCmd.Parameters.AddWithValue("@logo", this.txtLogo.Text);
+                logoCmd.ExecuteNonQuery();
+                logoCmd.Dispose();
             }
 
 
@@ -328,8 +328,8 @@ namespace ALNENIX
                     // The old controls are removed first so the rebuilt set does not sit on top of
                     // them.
                     this.Controls.Clear();
-                    string str = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
-                    SQLiteCommand cmd = new SQLiteCommand(str, Sys.clsAdo.CN);
+                    string sql = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
+                    SQLiteCommand cmd = new SQLiteCommand(sql, Sys.clsAdo.CN);
                     cmd.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
                     cmd.ExecuteNonQuery();
                     cmd.Dispose();
@@ -345,8 +345,8 @@ namespace ALNENIX
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
                     this.Controls.Clear();
-                    string str = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
-                    SQLiteCommand cmd = new SQLiteCommand(str, Sys.clsAdo.CN);
+                    string sql = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
+                    SQLiteCommand cmd = new SQLiteCommand(sql, Sys.clsAdo.CN);
                     cmd.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
                     cmd.ExecuteNonQuery();
                     cmd.Dispose();
