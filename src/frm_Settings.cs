@@ -227,7 +227,7 @@ namespace ALNENIX
             if (e.KeyCode == Keys.Escape)
                 this.Close();
             if (e.KeyCode == Keys.F2)
-                this.buttonAdd_Click(sender, (EventArgs)e);
+                this.buttonAdd_Click(sender, e);
             if (e.KeyCode != Keys.F1)
                 return;
             this.txtSign.Text = "";
