@@ -101,16 +101,16 @@ namespace ALNENIX
                 this.password = this.txtDBPassword.Text;
                 // Day and month carry no leading zeros and the year has two digits with no
                 // extension added, so the file is "ALNENIX-" plus that text.
-                string str = DateTime.Today.ToString("d-M-y");
-                this.BackupDatabase(this.txtDatabase.Text, this.UserName, this.password, this.txtServer.Text.Trim(), Path.Combine(txtLocation.Text.Trim(), "ALNENIX-" + str));
-                string str2 = "YES";
+                string date = DateTime.Today.ToString("d-M-y");
+                this.BackupDatabase(this.txtDatabase.Text, this.UserName, this.password, this.txtServer.Text.Trim(), Path.Combine(txtLocation.Text.Trim(), "ALNENIX-" + date));
+                string autoBackup = "YES";
                 if (checkBox1.Checked == true)
                 {
-                    str2 = "YES";
+                    autoBackup = "YES";
                 }
                 else
                 {
-                    str2 = "NO";
+                    autoBackup = "NO";
                 }
                 // The settings row is updated even when the backup failed or the connection did
                 // not open.
@@ -121,7 +121,7 @@ namespace ALNENIX
                     SQLiteCommand command = new SQLiteCommand("Update tbl_Settings set SettingValue = @location," +
                         "Comment = @autoBackup where SettingName = 'databasePath'", clsAdo.CN);
                     command.Parameters.AddWithValue("@location", txtLocation.Text.Trim());
-                    command.Parameters.AddWithValue("@autoBackup", str2);
+                    command.Parameters.AddWithValue("@autoBackup", autoBackup);
                     command.ExecuteNonQuery();
                     command.Dispose();
                 }
@@ -141,10 +141,10 @@ namespace ALNENIX
 
         private void Dbbackup_Load(object sender, EventArgs e)
         {
-            string str5 = clsFunctions.getfield_val("tbl_settings", "Comment", "where SettingName = 'databasePath'");
+            string autoBackup = clsFunctions.getfield_val("tbl_settings", "Comment", "where SettingName = 'databasePath'");
             // Only the exact text "YES" ticks the box; any other stored value, including null,
             // leaves it unticked.
-            if (str5 == "YES")
+            if (autoBackup == "YES")
             {
                 checkBox1.Checked = true;
             }
@@ -407,15 +407,15 @@ namespace ALNENIX
 
         private bool IsOk()
         {
-            bool flag = true;
+            bool isValid = true;
             // Only an empty box is rejected; the error icon is attached to the browse button, not
             // the text box.
             if (txtLocation.Text == "")
             {
                 this.error.SetError(btnBrowse, "Select a location for saving database backup!");
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
     }
 }
