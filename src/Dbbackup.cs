@@ -153,12 +153,9 @@ namespace ALNENIX
                 checkBox1.Checked = false;
             }
 
-            SQLiteConnection connection = new SQLiteConnection();
-            connection = clsAdo.CN;
-            string database = connection.Database;
-            string dataSource = connection.DataSource;
-            this.txtDatabase.Text = database;
-            this.txtServer.Text = dataSource;
+            SQLiteConnection connection = clsAdo.CN;
+            this.txtDatabase.Text = connection.Database;
+            this.txtServer.Text = connection.DataSource;
             // SQLite has no database user, so the backup takes no built-in account.
             this.UserName = "";
             this.password = "";
