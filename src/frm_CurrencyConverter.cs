@@ -16,7 +16,7 @@ namespace ALNENIX
         /// Accepts leading digits, optionally followed by one dot and up to 5 digits; "12.50" and
         /// "125" match, "12.5.3" and an empty string do not.
         /// </summary>
-        private Regex match = new Regex("^\\d+(\\.\\d{0,5})?$");
+        private Regex amountPattern = new Regex("^\\d+(\\.\\d{0,5})?$");
         private MyNewMessageBox NewMessageBox = new MyNewMessageBox();
         /// <summary>
         /// Read once per form instance; every language branch below compares against the exact
@@ -71,7 +71,7 @@ namespace ALNENIX
         private bool IsOk()
         {
             bool isValid = true;
-            if (!match.IsMatch(txtamount.Text))
+            if (!amountPattern.IsMatch(txtamount.Text))
             {
                 error.SetIconAlignment(txtamount, ErrorIconAlignment.MiddleRight);
                 if (Language == "Arabic")
