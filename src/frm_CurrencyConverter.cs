@@ -111,7 +111,7 @@ namespace ALNENIX
         {
             try
             {
-                IPHostEntry entry = Dns.GetHostEntry("www.google.com");
+                Dns.GetHostEntry("www.google.com");
                 return true;
             }
             catch
