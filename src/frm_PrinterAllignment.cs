@@ -171,24 +171,24 @@ namespace ALNENIX
         {
             try
             {
-                using (SQLiteCommand cmd4 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Alignment'", clsAdo.CN))
+                using (SQLiteCommand alignmentCmd = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Alignment'", clsAdo.CN))
                 {
-                    cmd4.Parameters.AddWithValue("@SettingValue", rdAllignment.EditValue.ToString());
-                    cmd4.ExecuteNonQuery();
+                    alignmentCmd.Parameters.AddWithValue("@SettingValue", rdAllignment.EditValue.ToString());
+                    alignmentCmd.ExecuteNonQuery();
                 }
 
-                using (SQLiteCommand cmd5 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Print Area'", clsAdo.CN))
+                using (SQLiteCommand printAreaCmd = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Print Area'", clsAdo.CN))
                 {
                     // Stored as bool.ToString() ("True"/"False") so the Load handler's
                     // Convert.ToBoolean can read it back.
-                    cmd5.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(chkBack.EditValue).ToString());
-                    cmd5.ExecuteNonQuery();
+                    printAreaCmd.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(chkBack.EditValue).ToString());
+                    printAreaCmd.ExecuteNonQuery();
                 }
 
-                using (SQLiteCommand cmd6 = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Orientation'", clsAdo.CN))
+                using (SQLiteCommand orientationCmd = new SQLiteCommand("update tbl_Settings set SettingValue= @SettingValue where SettingName = 'Print Setting Orientation'", clsAdo.CN))
                 {
-                    cmd6.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(ChkgpPrinter.EditValue).ToString());
-                    cmd6.ExecuteNonQuery();
+                    orientationCmd.Parameters.AddWithValue("@SettingValue", Convert.ToBoolean(ChkgpPrinter.EditValue).ToString());
+                    orientationCmd.ExecuteNonQuery();
                 }
             }
             catch (Exception ex)
