@@ -410,38 +410,38 @@ namespace ALNENIX
             groupControl4.SuspendLayout();
             cmbLanguage.Properties.BeginInit();
             SuspendLayout();
-            componentResourceManager.ApplyResources((object)this.toolStrip1, "toolStrip1");
+            componentResourceManager.ApplyResources(this.toolStrip1, "toolStrip1");
             this.toolStrip1.BackColor = Color.FromArgb(241, 251, 255);
             this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
             this.toolStrip1.Items.AddRange(new ToolStripItem[2]
             {
-        (ToolStripItem) this.btnSave,
-        (ToolStripItem) this.toolStripLabel1
+        this.btnSave,
+        this.toolStripLabel1
             });
             this.toolStrip1.Name = "toolStrip1";
-            componentResourceManager.ApplyResources((object)this.btnSave, "btnSave");
+            componentResourceManager.ApplyResources(this.btnSave, "btnSave");
             this.btnSave.Name = "btnSave";
             this.btnSave.Padding = new Padding(2, 0, 0, 0);
             this.btnSave.Click += new EventHandler(this.buttonAdd_Click);
-            componentResourceManager.ApplyResources((object)this.toolStripLabel1, "toolStripLabel1");
+            componentResourceManager.ApplyResources(this.toolStripLabel1, "toolStripLabel1");
             this.toolStripLabel1.Alignment = ToolStripItemAlignment.Right;
             this.toolStripLabel1.IsLink = true;
             this.toolStripLabel1.Name = "toolStripLabel1";
             this.toolStripLabel1.Click += new EventHandler(this.toolStripLabel1_Click);
-            componentResourceManager.ApplyResources((object)this.groupControl1, "groupControl1");
+            componentResourceManager.ApplyResources(this.groupControl1, "groupControl1");
             this.groupControl1.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl1.AppearanceCaption.Font");
             this.groupControl1.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl1.AppearanceCaption.GradientMode");
             this.groupControl1.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl1.AppearanceCaption.Image");
             this.groupControl1.AppearanceCaption.Options.UseFont = true;
-            this.groupControl1.Controls.Add((Control)this.txtDecimalPart);
-            this.groupControl1.Controls.Add((Control)this.txtSign);
-            this.groupControl1.Controls.Add((Control)this.cmbCurrency);
-            this.groupControl1.Controls.Add((Control)this.label2);
-            this.groupControl1.Controls.Add((Control)this.Label1);
+            this.groupControl1.Controls.Add(this.txtDecimalPart);
+            this.groupControl1.Controls.Add(this.txtSign);
+            this.groupControl1.Controls.Add(this.cmbCurrency);
+            this.groupControl1.Controls.Add(this.label2);
+            this.groupControl1.Controls.Add(this.Label1);
             this.groupControl1.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl1.Name = "groupControl1";
-            componentResourceManager.ApplyResources((object)this.txtDecimalPart, "txtDecimalPart");
+            componentResourceManager.ApplyResources(this.txtDecimalPart, "txtDecimalPart");
             this.txtDecimalPart.Name = "txtDecimalPart";
             this.txtDecimalPart.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtDecimalPart.Properties.AccessibleDescription");
             this.txtDecimalPart.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtDecimalPart.Properties.AccessibleName");
@@ -464,7 +464,7 @@ namespace ALNENIX
             this.txtDecimalPart.Properties.NullValuePrompt = (string)componentResourceManager.GetObject("txtDecimalPart.Properties.NullValuePrompt");
             this.txtDecimalPart.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtDecimalPart.Properties.NullValuePromptShowForEmptyValue");
-            componentResourceManager.ApplyResources((object)this.txtSign, "txtSign");
+            componentResourceManager.ApplyResources(this.txtSign, "txtSign");
             this.txtSign.Name = "txtSign";
             this.txtSign.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtSign.Properties.AccessibleDescription");
             this.txtSign.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtSign.Properties.AccessibleName");
@@ -488,7 +488,7 @@ namespace ALNENIX
             this.txtSign.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtSign.Properties.NullValuePromptShowForEmptyValue");
             this.txtSign.UseWaitCursor = true;
-            componentResourceManager.ApplyResources((object)this.cmbCurrency, "cmbCurrency");
+            componentResourceManager.ApplyResources(this.cmbCurrency, "cmbCurrency");
             this.cmbCurrency.Name = "cmbCurrency";
             this.cmbCurrency.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("cmbCurrency.Properties.AccessibleDescription");
             this.cmbCurrency.Properties.AccessibleName = (string)componentResourceManager.GetObject("cmbCurrency.Properties.AccessibleName");
@@ -513,23 +513,23 @@ namespace ALNENIX
             this.cmbCurrency.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("cmbCurrency.Properties.NullValuePromptShowForEmptyValue");
             this.cmbCurrency.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            componentResourceManager.ApplyResources((object)this.label2, "label2");
+            componentResourceManager.ApplyResources(this.label2, "label2");
             this.label2.ForeColor = Color.SteelBlue;
             this.label2.Name = "label2";
-            componentResourceManager.ApplyResources((object)this.Label1, "Label1");
+            componentResourceManager.ApplyResources(this.Label1, "Label1");
             this.Label1.ForeColor = Color.SteelBlue;
             this.Label1.Name = "Label1";
-            componentResourceManager.ApplyResources((object)this.groupControl2, "groupControl2");
+            componentResourceManager.ApplyResources(this.groupControl2, "groupControl2");
             this.groupControl2.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl2.AppearanceCaption.Font");
             this.groupControl2.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl2.AppearanceCaption.GradientMode");
             this.groupControl2.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl2.AppearanceCaption.Image");
             this.groupControl2.AppearanceCaption.Options.UseFont = true;
-            this.groupControl2.Controls.Add((Control)this.txtValue);
-            this.groupControl2.Controls.Add((Control)this.label3);
+            this.groupControl2.Controls.Add(this.txtValue);
+            this.groupControl2.Controls.Add(this.label3);
             this.groupControl2.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl2.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl2.Name = "groupControl2";
-            componentResourceManager.ApplyResources((object)this.txtValue, "txtValue");
+            componentResourceManager.ApplyResources(this.txtValue, "txtValue");
             this.txtValue.Name = "txtValue";
             this.txtValue.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtValue.Properties.AccessibleDescription");
             this.txtValue.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtValue.Properties.AccessibleName");
@@ -553,27 +553,27 @@ namespace ALNENIX
             this.txtValue.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtValue.Properties.NullValuePromptShowForEmptyValue");
             this.txtValue.KeyPress += new KeyPressEventHandler(this.txtValue_KeyPress);
-            componentResourceManager.ApplyResources((object)this.label3, "label3");
+            componentResourceManager.ApplyResources(this.label3, "label3");
             this.label3.ForeColor = Color.SteelBlue;
             this.label3.Name = "label3";
-            componentResourceManager.ApplyResources((object)this.groupControl3, "groupControl3");
+            componentResourceManager.ApplyResources(this.groupControl3, "groupControl3");
             this.groupControl3.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl3.AppearanceCaption.Font");
             this.groupControl3.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl3.AppearanceCaption.GradientMode");
             this.groupControl3.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl3.AppearanceCaption.Image");
             this.groupControl3.AppearanceCaption.Options.UseFont = true;
-            this.groupControl3.Controls.Add((Control)this.lblClearLogo);
-            this.groupControl3.Controls.Add((Control)this.txtLogo);
-            this.groupControl3.Controls.Add((Control)this.chkUpload);
-            this.groupControl3.Controls.Add((Control)this.btnBrowse);
-            this.groupControl3.Controls.Add((Control)this.label12);
+            this.groupControl3.Controls.Add(this.lblClearLogo);
+            this.groupControl3.Controls.Add(this.txtLogo);
+            this.groupControl3.Controls.Add(this.chkUpload);
+            this.groupControl3.Controls.Add(this.btnBrowse);
+            this.groupControl3.Controls.Add(this.label12);
             this.groupControl3.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl3.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl3.Name = "groupControl3";
-            componentResourceManager.ApplyResources((object)this.lblClearLogo, "lblClearLogo");
+            componentResourceManager.ApplyResources(this.lblClearLogo, "lblClearLogo");
             this.lblClearLogo.Name = "lblClearLogo";
             this.lblClearLogo.TabStop = true;
             this.lblClearLogo.Click += new EventHandler(this.lblClearLogo_Click);
-            componentResourceManager.ApplyResources((object)this.txtLogo, "txtLogo");
+            componentResourceManager.ApplyResources(this.txtLogo, "txtLogo");
             this.txtLogo.Name = "txtLogo";
             this.txtLogo.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtLogo.Properties.AccessibleDescription");
             this.txtLogo.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtLogo.Properties.AccessibleName");
@@ -597,7 +597,7 @@ namespace ALNENIX
             this.txtLogo.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtLogo.Properties.NullValuePromptShowForEmptyValue");
             this.txtLogo.Properties.ReadOnly = true;
-            componentResourceManager.ApplyResources((object)this.chkUpload, "chkUpload");
+            componentResourceManager.ApplyResources(this.chkUpload, "chkUpload");
             this.chkUpload.Name = "chkUpload";
             this.chkUpload.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("chkUpload.Properties.AccessibleDescription");
             this.chkUpload.Properties.AccessibleName = (string)componentResourceManager.GetObject("chkUpload.Properties.AccessibleName");
@@ -613,26 +613,26 @@ namespace ALNENIX
             this.chkUpload.Properties.LookAndFeel.SkinName = "Liquid Sky";
             this.chkUpload.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
             this.chkUpload.CheckedChanged += new EventHandler(this.chkUpload_CheckedChanged);
-            componentResourceManager.ApplyResources((object)this.btnBrowse, "btnBrowse");
+            componentResourceManager.ApplyResources(this.btnBrowse, "btnBrowse");
             this.btnBrowse.LookAndFeel.SkinName = "Liquid Sky";
             this.btnBrowse.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnBrowse.Name = "btnBrowse";
             this.btnBrowse.Click += new EventHandler(this.btnBrowse_Click);
-            componentResourceManager.ApplyResources((object)this.label12, "label12");
+            componentResourceManager.ApplyResources(this.label12, "label12");
             this.label12.BackColor = Color.Transparent;
             this.label12.ForeColor = Color.SteelBlue;
             this.label12.Name = "label12";
-            componentResourceManager.ApplyResources((object)this.groupControl4, "groupControl4");
+            componentResourceManager.ApplyResources(this.groupControl4, "groupControl4");
             this.groupControl4.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl4.AppearanceCaption.Font");
             this.groupControl4.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl4.AppearanceCaption.GradientMode");
             this.groupControl4.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl4.AppearanceCaption.Image");
             this.groupControl4.AppearanceCaption.Options.UseFont = true;
-            this.groupControl4.Controls.Add((Control)this.cmbLanguage);
-            this.groupControl4.Controls.Add((Control)this.label5);
+            this.groupControl4.Controls.Add(this.cmbLanguage);
+            this.groupControl4.Controls.Add(this.label5);
             this.groupControl4.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl4.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl4.Name = "groupControl4";
-            componentResourceManager.ApplyResources((object)this.cmbLanguage, "cmbLanguage");
+            componentResourceManager.ApplyResources(this.cmbLanguage, "cmbLanguage");
             this.cmbLanguage.Name = "cmbLanguage";
             this.cmbLanguage.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("cmbLanguage.Properties.AccessibleDescription");
             this.cmbLanguage.Properties.AccessibleName = (string)componentResourceManager.GetObject("cmbLanguage.Properties.AccessibleName");
@@ -653,8 +653,8 @@ namespace ALNENIX
             });
             this.cmbLanguage.Properties.Items.AddRange(new object[2]
             {
-        (object) componentResourceManager.GetString("cmbLanguage.Properties.Items"),
-        (object) componentResourceManager.GetString("cmbLanguage.Properties.Items1")
+        componentResourceManager.GetString("cmbLanguage.Properties.Items"),
+        componentResourceManager.GetString("cmbLanguage.Properties.Items1")
             });
             this.cmbLanguage.Properties.LookAndFeel.SkinName = "Liquid Sky";
             this.cmbLanguage.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
@@ -663,17 +663,17 @@ namespace ALNENIX
                 (bool)componentResourceManager.GetObject("cmbLanguage.Properties.NullValuePromptShowForEmptyValue");
             this.cmbLanguage.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbLanguage.SelectedIndexChanged += new EventHandler(this.cmbLanguage_SelectedIndexChanged);
-            componentResourceManager.ApplyResources((object)this.label5, "label5");
+            componentResourceManager.ApplyResources(this.label5, "label5");
             this.label5.ForeColor = Color.SteelBlue;
             this.label5.Name = "label5";
-            componentResourceManager.ApplyResources((object)this, "$this");
+            componentResourceManager.ApplyResources(this, "$this");
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(241, 251, 255);
-            this.Controls.Add((Control)this.groupControl4);
-            this.Controls.Add((Control)this.groupControl3);
-            this.Controls.Add((Control)this.groupControl2);
-            this.Controls.Add((Control)this.groupControl1);
-            this.Controls.Add((Control)this.toolStrip1);
+            this.Controls.Add(this.groupControl4);
+            this.Controls.Add(this.groupControl3);
+            this.Controls.Add(this.groupControl2);
+            this.Controls.Add(this.groupControl1);
+            this.Controls.Add(this.toolStrip1);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.KeyPreview = true;
             this.MaximizeBox = false;
