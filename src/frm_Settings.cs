@@ -51,7 +51,7 @@ namespace ALNENIX
         /// cmbLanguage_SelectedIndexChanged. It is reset to false after the controls are rebuilt
         /// for a new language, while Load fills them again.
         /// </summary>
-        private bool Flag = false;
+        private bool isLoaded = false;
         private IContainer components = null;
 
         public frm_Settings()
@@ -66,30 +66,30 @@ namespace ALNENIX
         /// </summary>
         public bool IsOk()
         {
-            bool flag = true;
+            bool isValid = true;
             if (this.txtSign.Text == "")
             {
                 this.error.SetIconAlignment(this.txtSign, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtSign, "Symbol is mandatory!");
-                flag = false;
+                isValid = false;
             }
             else if (this.txtDecimalPart.Text == "")
             {
                 this.error.SetIconAlignment(this.txtDecimalPart, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtDecimalPart, "Decimal Part is mandatory!");
-                flag = false;
+                isValid = false;
             }
             else if (this.cmbCurrency.Text == "")
             {
                 this.error.SetIconAlignment(this.cmbCurrency, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.cmbCurrency, "Currency is mandatory!");
-                flag = false;
+                isValid = false;
             }
             else if (this.txtValue.Text == "" || this.txtValue.Text == "0")
             {
                 this.error.SetIconAlignment(this.txtValue, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtValue, "No. of records are mandatory!");
-                flag = false;
+                isValid = false;
             }
             else
             {
@@ -99,7 +99,7 @@ namespace ALNENIX
                     {
                         this.error.SetIconAlignment(this.txtValue, ErrorIconAlignment.MiddleRight);
                         this.error.SetError(this.txtValue, "Please enter a valid number!");
-                        flag = false;
+                        isValid = false;
                         break;
                     }
                 }
@@ -109,9 +109,9 @@ namespace ALNENIX
             {
                 this.error.SetIconAlignment(this.txtLogo, ErrorIconAlignment.MiddleRight);
                 this.error.SetError(this.txtLogo, "Select a file to upload!");
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         private void buttonClear_Click(object sender, System.EventArgs e)
@@ -121,7 +121,7 @@ namespace ALNENIX
 
         private void frm_ChequeConfiguration_Load(object sender, System.EventArgs e)
         {
-            string str = Sys.clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName ='CurrencySetting'");
+            string code = Sys.clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName ='CurrencySetting'");
             string[] items = new string[CurrencyList.Count];
             CurrencyList.Descriptions.CopyTo(items, 0);
             this.cmbCurrency.Properties.Items.AddRange(items);
@@ -130,43 +130,41 @@ namespace ALNENIX
             if ((int)ALNENIX.Properties.Settings.Default["CurFrom"] != -1)
                 this.cmbCurrency.SelectedIndex = (int)ALNENIX.Properties.Settings.Default["CurFrom"];
             else
-                this.cmbCurrency.SelectedIndex = CurrencyList.GetCodeIndex(str);
-            string fieldVal1 = Sys.clsFunctions.getfield_val("tbl_Settings", "Comment", "where SettingName ='CurrencySetting'");
-            string fieldVal2 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='CurrencySetting'");
+                this.cmbCurrency.SelectedIndex = CurrencyList.GetCodeIndex(code);
+            string sign = Sys.clsFunctions.getfield_val("tbl_Settings", "Comment", "where SettingName ='CurrencySetting'");
+            string currency = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='CurrencySetting'");
 
             // This overwrites the text chosen by the index above with the currency name stored in
             // SettingValue.
-            this.cmbCurrency.Text = fieldVal2;
+            this.cmbCurrency.Text = currency;
             // The Code column holds the decimal-part name and Comment holds the symbol. This
             // matches how buttonAdd_Click writes them.
-            this.txtDecimalPart.Text = str;
-            this.txtSign.Text = fieldVal1;
-            string fieldVal3 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
-            this.txtValue.Text = fieldVal3;
+            this.txtDecimalPart.Text = code;
+            this.txtSign.Text = sign;
+            this.txtValue.Text = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
             // The logo belongs to the company row with the highest CompanyID. Clearing the logo
             // targets the same row.
-            string fieldVal4 = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
+            string logo = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
             // An empty Logo means no logo, so the upload option stays unchecked and clear stays
             // disabled.
-            if (fieldVal4 != "")
+            if (logo != "")
             {
                 this.lblClearLogo.Enabled = true;
-                this.txtLogo.Text = fieldVal4;
+                this.txtLogo.Text = logo;
                 this.chkUpload.Checked = true;
             }
 
-            // The stored language is shown while Flag is false: on the first load and after the
+            // The stored language is shown while isLoaded is false: on the first load and after the
             // controls are rebuilt for a new language. Otherwise the combo is left blank.
-            if (this.Flag == false)
+            if (this.isLoaded == false)
             {
-                string fieldVal5 = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='Language'");
-                this.cmbLanguage.Text = fieldVal5;
+                this.cmbLanguage.Text = Sys.clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName ='Language'");
             }
             else
             {
                 this.cmbLanguage.Text = "";
             }
-            this.Flag = true;
+            this.isLoaded = true;
         }
 
         private void buttonAdd_Click(object sender, System.EventArgs e)
@@ -179,34 +177,34 @@ namespace ALNENIX
             // The error icons are dropped once validation passes and the save is about to run.
             this.error.Dispose();
 
-            string str1 = "Update tbl_Settings set SettingValue = @currency, Comment = @sign, Code = @code where SettingName = 'CurrencySetting'";
+            string currencySql = "Update tbl_Settings set SettingValue = @currency, Comment = @sign, Code = @code where SettingName = 'CurrencySetting'";
 
-            string str2 = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
-            string str3 = "update tbl_Settings set SettingValue= @gridsize where SettingName = 'gridsize'";
+            string languageSql = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
+            string gridSizeSql = "update tbl_Settings set SettingValue= @gridsize where SettingName = 'gridsize'";
 
 
-            SQLiteCommand cmd1 = new SQLiteCommand(str1, Sys.clsAdo.CN);
-            cmd1.Parameters.AddWithValue("@currency", this.cmbCurrency.Text);
-            cmd1.Parameters.AddWithValue("@sign", this.txtSign.Text);
-            cmd1.Parameters.AddWithValue("@code", this.txtDecimalPart.Text);
-            cmd1.ExecuteNonQuery();
-            cmd1.Dispose();
-            SQLiteCommand cmd2 = new SQLiteCommand(str2, Sys.clsAdo.CN);
-            cmd2.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
-            cmd2.ExecuteNonQuery();
-            cmd2.Dispose();
-            SQLiteCommand cmd3 = new SQLiteCommand(str3, Sys.clsAdo.CN);
+            SQLiteCommand currencyCmd = new SQLiteCommand(currencySql, Sys.clsAdo.CN);
+            currencyCmd.Parameters.AddWithValue("@currency", this.cmbCurrency.Text);
+            currencyCmd.Parameters.AddWithValue("@sign", this.txtSign.Text);
+            currencyCmd.Parameters.AddWithValue("@code", this.txtDecimalPart.Text);
+            currencyCmd.ExecuteNonQuery();
+            currencyCmd.Dispose();
+            SQLiteCommand languageCmd = new SQLiteCommand(languageSql, Sys.clsAdo.CN);
+            languageCmd.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
+            languageCmd.ExecuteNonQuery();
+            languageCmd.Dispose();
+            SQLiteCommand gridSizeCmd = new SQLiteCommand(gridSizeSql, Sys.clsAdo.CN);
             // The value is trimmed because IsOk rejects spaces but the text may still contain
             // them.
-            cmd3.Parameters.AddWithValue("@gridsize", this.txtValue.Text.Trim());
-            cmd3.ExecuteNonQuery();
-            cmd3.Dispose();
+            gridSizeCmd.Parameters.AddWithValue("@gridsize", this.txtValue.Text.Trim());
+            gridSizeCmd.ExecuteNonQuery();
+            gridSizeCmd.Dispose();
             if (this.chkUpload.Checked)
             {
-                SQLiteCommand cmd4 = new SQLiteCommand("update tbl_Company set Logo = @logo where CompanyID = (select MAX(CompanyID) from tbl_Company)", Sys.clsAdo.CN);
-                cmd4.Parameters.AddWithValue("@logo", this.txtLogo.Text);
-                cmd4.ExecuteNonQuery();
-                cmd4.Dispose();
+                SQLiteCommand logoCmd = new SQLiteCommand("update tbl_Company set Logo = @logo where CompanyID = (select MAX(CompanyID) from tbl_Company)", Sys.clsAdo.CN);
+                logoCmd.Parameters.AddWithValue("@logo", this.txtLogo.Text);
+                logoCmd.ExecuteNonQuery();
+                logoCmd.Dispose();
             }
 
 
@@ -229,7 +227,7 @@ namespace ALNENIX
             if (e.KeyCode == Keys.Escape)
                 this.Close();
             if (e.KeyCode == Keys.F2)
-                this.buttonAdd_Click(sender, (EventArgs)e);
+                this.buttonAdd_Click(sender, e);
             if (e.KeyCode != Keys.F1)
                 return;
             this.txtSign.Text = "";
@@ -291,8 +289,7 @@ namespace ALNENIX
             cmd.ExecuteNonQuery();
             cmd.Dispose();
             // The value is read back so the box shows what is now stored.
-            string fieldVal = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
-            this.txtLogo.Text = fieldVal;
+            this.txtLogo.Text = Sys.clsFunctions.getfield_val("tbl_Company", "Logo", "where CompanyID = (select MAX(CompanyID) from tbl_Company)");
             this.chkUpload.Checked = false;
             this.NewMessageBox.Show("Logo updated successfully", "Ok", "cancel", true, false);
         }
@@ -320,7 +317,7 @@ namespace ALNENIX
             }
             // Only reacts after Load has run. Setting cmbLanguage.Text while loading would
             // otherwise store the language and offer a restart before the user chose anything.
-            if (this.Flag)
+            if (this.isLoaded)
             {
                 if (this.cmbLanguage.Text == "Arabic")
                 {
@@ -331,13 +328,13 @@ namespace ALNENIX
                     // The old controls are removed first so the rebuilt set does not sit on top of
                     // them.
                     this.Controls.Clear();
-                    string str = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
-                    SQLiteCommand cmd = new SQLiteCommand(str, Sys.clsAdo.CN);
+                    string sql = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
+                    SQLiteCommand cmd = new SQLiteCommand(sql, Sys.clsAdo.CN);
                     cmd.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
                     cmd.ExecuteNonQuery();
                     cmd.Dispose();
                     this.InitializeComponent();
-                    this.Flag = false;
+                    this.isLoaded = false;
                     this.frm_ChequeConfiguration_Load(this, EventArgs.Empty);
                     // The new language is already saved, so it is stored even if the user
                     // declines. The restart happens only when the box returns Yes.
@@ -348,13 +345,13 @@ namespace ALNENIX
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
                     this.Controls.Clear();
-                    string str = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
-                    SQLiteCommand cmd = new SQLiteCommand(str, Sys.clsAdo.CN);
+                    string sql = "Update tbl_Settings set SettingValue = @language where SettingName = 'Language'";
+                    SQLiteCommand cmd = new SQLiteCommand(sql, Sys.clsAdo.CN);
                     cmd.Parameters.AddWithValue("@language", this.cmbLanguage.Text);
                     cmd.ExecuteNonQuery();
                     cmd.Dispose();
                     this.InitializeComponent();
-                    this.Flag = false;
+                    this.isLoaded = false;
                     this.frm_ChequeConfiguration_Load(this, EventArgs.Empty);
                     if (this.NewMessageBox.Show("Applicaton will restart to change the language", "Ok", "Cancel", true, false) == DialogResult.Yes)
                         Application.Restart();
@@ -413,38 +410,38 @@ namespace ALNENIX
             groupControl4.SuspendLayout();
             cmbLanguage.Properties.BeginInit();
             SuspendLayout();
-            componentResourceManager.ApplyResources((object)this.toolStrip1, "toolStrip1");
+            componentResourceManager.ApplyResources(this.toolStrip1, "toolStrip1");
             this.toolStrip1.BackColor = Color.FromArgb(241, 251, 255);
             this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
             this.toolStrip1.Items.AddRange(new ToolStripItem[2]
             {
-        (ToolStripItem) this.btnSave,
-        (ToolStripItem) this.toolStripLabel1
+        this.btnSave,
+        this.toolStripLabel1
             });
             this.toolStrip1.Name = "toolStrip1";
-            componentResourceManager.ApplyResources((object)this.btnSave, "btnSave");
+            componentResourceManager.ApplyResources(this.btnSave, "btnSave");
             this.btnSave.Name = "btnSave";
             this.btnSave.Padding = new Padding(2, 0, 0, 0);
             this.btnSave.Click += new EventHandler(this.buttonAdd_Click);
-            componentResourceManager.ApplyResources((object)this.toolStripLabel1, "toolStripLabel1");
+            componentResourceManager.ApplyResources(this.toolStripLabel1, "toolStripLabel1");
             this.toolStripLabel1.Alignment = ToolStripItemAlignment.Right;
             this.toolStripLabel1.IsLink = true;
             this.toolStripLabel1.Name = "toolStripLabel1";
             this.toolStripLabel1.Click += new EventHandler(this.toolStripLabel1_Click);
-            componentResourceManager.ApplyResources((object)this.groupControl1, "groupControl1");
+            componentResourceManager.ApplyResources(this.groupControl1, "groupControl1");
             this.groupControl1.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl1.AppearanceCaption.Font");
             this.groupControl1.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl1.AppearanceCaption.GradientMode");
             this.groupControl1.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl1.AppearanceCaption.Image");
             this.groupControl1.AppearanceCaption.Options.UseFont = true;
-            this.groupControl1.Controls.Add((Control)this.txtDecimalPart);
-            this.groupControl1.Controls.Add((Control)this.txtSign);
-            this.groupControl1.Controls.Add((Control)this.cmbCurrency);
-            this.groupControl1.Controls.Add((Control)this.label2);
-            this.groupControl1.Controls.Add((Control)this.Label1);
+            this.groupControl1.Controls.Add(this.txtDecimalPart);
+            this.groupControl1.Controls.Add(this.txtSign);
+            this.groupControl1.Controls.Add(this.cmbCurrency);
+            this.groupControl1.Controls.Add(this.label2);
+            this.groupControl1.Controls.Add(this.Label1);
             this.groupControl1.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl1.Name = "groupControl1";
-            componentResourceManager.ApplyResources((object)this.txtDecimalPart, "txtDecimalPart");
+            componentResourceManager.ApplyResources(this.txtDecimalPart, "txtDecimalPart");
             this.txtDecimalPart.Name = "txtDecimalPart";
             this.txtDecimalPart.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtDecimalPart.Properties.AccessibleDescription");
             this.txtDecimalPart.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtDecimalPart.Properties.AccessibleName");
@@ -467,7 +464,7 @@ namespace ALNENIX
             this.txtDecimalPart.Properties.NullValuePrompt = (string)componentResourceManager.GetObject("txtDecimalPart.Properties.NullValuePrompt");
             this.txtDecimalPart.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtDecimalPart.Properties.NullValuePromptShowForEmptyValue");
-            componentResourceManager.ApplyResources((object)this.txtSign, "txtSign");
+            componentResourceManager.ApplyResources(this.txtSign, "txtSign");
             this.txtSign.Name = "txtSign";
             this.txtSign.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtSign.Properties.AccessibleDescription");
             this.txtSign.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtSign.Properties.AccessibleName");
@@ -491,7 +488,7 @@ namespace ALNENIX
             this.txtSign.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtSign.Properties.NullValuePromptShowForEmptyValue");
             this.txtSign.UseWaitCursor = true;
-            componentResourceManager.ApplyResources((object)this.cmbCurrency, "cmbCurrency");
+            componentResourceManager.ApplyResources(this.cmbCurrency, "cmbCurrency");
             this.cmbCurrency.Name = "cmbCurrency";
             this.cmbCurrency.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("cmbCurrency.Properties.AccessibleDescription");
             this.cmbCurrency.Properties.AccessibleName = (string)componentResourceManager.GetObject("cmbCurrency.Properties.AccessibleName");
@@ -516,23 +513,23 @@ namespace ALNENIX
             this.cmbCurrency.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("cmbCurrency.Properties.NullValuePromptShowForEmptyValue");
             this.cmbCurrency.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            componentResourceManager.ApplyResources((object)this.label2, "label2");
+            componentResourceManager.ApplyResources(this.label2, "label2");
             this.label2.ForeColor = Color.SteelBlue;
             this.label2.Name = "label2";
-            componentResourceManager.ApplyResources((object)this.Label1, "Label1");
+            componentResourceManager.ApplyResources(this.Label1, "Label1");
             this.Label1.ForeColor = Color.SteelBlue;
             this.Label1.Name = "Label1";
-            componentResourceManager.ApplyResources((object)this.groupControl2, "groupControl2");
+            componentResourceManager.ApplyResources(this.groupControl2, "groupControl2");
             this.groupControl2.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl2.AppearanceCaption.Font");
             this.groupControl2.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl2.AppearanceCaption.GradientMode");
             this.groupControl2.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl2.AppearanceCaption.Image");
             this.groupControl2.AppearanceCaption.Options.UseFont = true;
-            this.groupControl2.Controls.Add((Control)this.txtValue);
-            this.groupControl2.Controls.Add((Control)this.label3);
+            this.groupControl2.Controls.Add(this.txtValue);
+            this.groupControl2.Controls.Add(this.label3);
             this.groupControl2.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl2.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl2.Name = "groupControl2";
-            componentResourceManager.ApplyResources((object)this.txtValue, "txtValue");
+            componentResourceManager.ApplyResources(this.txtValue, "txtValue");
             this.txtValue.Name = "txtValue";
             this.txtValue.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtValue.Properties.AccessibleDescription");
             this.txtValue.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtValue.Properties.AccessibleName");
@@ -556,27 +553,27 @@ namespace ALNENIX
             this.txtValue.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtValue.Properties.NullValuePromptShowForEmptyValue");
             this.txtValue.KeyPress += new KeyPressEventHandler(this.txtValue_KeyPress);
-            componentResourceManager.ApplyResources((object)this.label3, "label3");
+            componentResourceManager.ApplyResources(this.label3, "label3");
             this.label3.ForeColor = Color.SteelBlue;
             this.label3.Name = "label3";
-            componentResourceManager.ApplyResources((object)this.groupControl3, "groupControl3");
+            componentResourceManager.ApplyResources(this.groupControl3, "groupControl3");
             this.groupControl3.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl3.AppearanceCaption.Font");
             this.groupControl3.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl3.AppearanceCaption.GradientMode");
             this.groupControl3.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl3.AppearanceCaption.Image");
             this.groupControl3.AppearanceCaption.Options.UseFont = true;
-            this.groupControl3.Controls.Add((Control)this.lblClearLogo);
-            this.groupControl3.Controls.Add((Control)this.txtLogo);
-            this.groupControl3.Controls.Add((Control)this.chkUpload);
-            this.groupControl3.Controls.Add((Control)this.btnBrowse);
-            this.groupControl3.Controls.Add((Control)this.label12);
+            this.groupControl3.Controls.Add(this.lblClearLogo);
+            this.groupControl3.Controls.Add(this.txtLogo);
+            this.groupControl3.Controls.Add(this.chkUpload);
+            this.groupControl3.Controls.Add(this.btnBrowse);
+            this.groupControl3.Controls.Add(this.label12);
             this.groupControl3.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl3.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl3.Name = "groupControl3";
-            componentResourceManager.ApplyResources((object)this.lblClearLogo, "lblClearLogo");
+            componentResourceManager.ApplyResources(this.lblClearLogo, "lblClearLogo");
             this.lblClearLogo.Name = "lblClearLogo";
             this.lblClearLogo.TabStop = true;
             this.lblClearLogo.Click += new EventHandler(this.lblClearLogo_Click);
-            componentResourceManager.ApplyResources((object)this.txtLogo, "txtLogo");
+            componentResourceManager.ApplyResources(this.txtLogo, "txtLogo");
             this.txtLogo.Name = "txtLogo";
             this.txtLogo.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("txtLogo.Properties.AccessibleDescription");
             this.txtLogo.Properties.AccessibleName = (string)componentResourceManager.GetObject("txtLogo.Properties.AccessibleName");
@@ -600,7 +597,7 @@ namespace ALNENIX
             this.txtLogo.Properties.NullValuePromptShowForEmptyValue =
                 (bool)componentResourceManager.GetObject("txtLogo.Properties.NullValuePromptShowForEmptyValue");
             this.txtLogo.Properties.ReadOnly = true;
-            componentResourceManager.ApplyResources((object)this.chkUpload, "chkUpload");
+            componentResourceManager.ApplyResources(this.chkUpload, "chkUpload");
             this.chkUpload.Name = "chkUpload";
             this.chkUpload.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("chkUpload.Properties.AccessibleDescription");
             this.chkUpload.Properties.AccessibleName = (string)componentResourceManager.GetObject("chkUpload.Properties.AccessibleName");
@@ -616,26 +613,26 @@ namespace ALNENIX
             this.chkUpload.Properties.LookAndFeel.SkinName = "Liquid Sky";
             this.chkUpload.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
             this.chkUpload.CheckedChanged += new EventHandler(this.chkUpload_CheckedChanged);
-            componentResourceManager.ApplyResources((object)this.btnBrowse, "btnBrowse");
+            componentResourceManager.ApplyResources(this.btnBrowse, "btnBrowse");
             this.btnBrowse.LookAndFeel.SkinName = "Liquid Sky";
             this.btnBrowse.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnBrowse.Name = "btnBrowse";
             this.btnBrowse.Click += new EventHandler(this.btnBrowse_Click);
-            componentResourceManager.ApplyResources((object)this.label12, "label12");
+            componentResourceManager.ApplyResources(this.label12, "label12");
             this.label12.BackColor = Color.Transparent;
             this.label12.ForeColor = Color.SteelBlue;
             this.label12.Name = "label12";
-            componentResourceManager.ApplyResources((object)this.groupControl4, "groupControl4");
+            componentResourceManager.ApplyResources(this.groupControl4, "groupControl4");
             this.groupControl4.AppearanceCaption.Font = (Font)componentResourceManager.GetObject("groupControl4.AppearanceCaption.Font");
             this.groupControl4.AppearanceCaption.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)componentResourceManager.GetObject("groupControl4.AppearanceCaption.GradientMode");
             this.groupControl4.AppearanceCaption.Image = (Image)componentResourceManager.GetObject("groupControl4.AppearanceCaption.Image");
             this.groupControl4.AppearanceCaption.Options.UseFont = true;
-            this.groupControl4.Controls.Add((Control)this.cmbLanguage);
-            this.groupControl4.Controls.Add((Control)this.label5);
+            this.groupControl4.Controls.Add(this.cmbLanguage);
+            this.groupControl4.Controls.Add(this.label5);
             this.groupControl4.LookAndFeel.SkinName = "Liquid Sky";
             this.groupControl4.LookAndFeel.UseDefaultLookAndFeel = false;
             this.groupControl4.Name = "groupControl4";
-            componentResourceManager.ApplyResources((object)this.cmbLanguage, "cmbLanguage");
+            componentResourceManager.ApplyResources(this.cmbLanguage, "cmbLanguage");
             this.cmbLanguage.Name = "cmbLanguage";
             this.cmbLanguage.Properties.AccessibleDescription = (string)componentResourceManager.GetObject("cmbLanguage.Properties.AccessibleDescription");
             this.cmbLanguage.Properties.AccessibleName = (string)componentResourceManager.GetObject("cmbLanguage.Properties.AccessibleName");
@@ -656,8 +653,8 @@ namespace ALNENIX
             });
             this.cmbLanguage.Properties.Items.AddRange(new object[2]
             {
-        (object) componentResourceManager.GetString("cmbLanguage.Properties.Items"),
-        (object) componentResourceManager.GetString("cmbLanguage.Properties.Items1")
+        componentResourceManager.GetString("cmbLanguage.Properties.Items"),
+        componentResourceManager.GetString("cmbLanguage.Properties.Items1")
             });
             this.cmbLanguage.Properties.LookAndFeel.SkinName = "Liquid Sky";
             this.cmbLanguage.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
@@ -666,17 +663,17 @@ namespace ALNENIX
                 (bool)componentResourceManager.GetObject("cmbLanguage.Properties.NullValuePromptShowForEmptyValue");
             this.cmbLanguage.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbLanguage.SelectedIndexChanged += new EventHandler(this.cmbLanguage_SelectedIndexChanged);
-            componentResourceManager.ApplyResources((object)this.label5, "label5");
+            componentResourceManager.ApplyResources(this.label5, "label5");
             this.label5.ForeColor = Color.SteelBlue;
             this.label5.Name = "label5";
-            componentResourceManager.ApplyResources((object)this, "$this");
+            componentResourceManager.ApplyResources(this, "$this");
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(241, 251, 255);
-            this.Controls.Add((Control)this.groupControl4);
-            this.Controls.Add((Control)this.groupControl3);
-            this.Controls.Add((Control)this.groupControl2);
-            this.Controls.Add((Control)this.groupControl1);
-            this.Controls.Add((Control)this.toolStrip1);
+            this.Controls.Add(this.groupControl4);
+            this.Controls.Add(this.groupControl3);
+            this.Controls.Add(this.groupControl2);
+            this.Controls.Add(this.groupControl1);
+            this.Controls.Add(this.toolStrip1);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.KeyPreview = true;
             this.MaximizeBox = false;
