@@ -115,11 +115,10 @@ namespace ALNENIX
                 txtAmountinWords1.Font = fontDialog1.Font;
                 txtAmountinNumber.Font = fontDialog1.Font;
                 Date.Font = fontDialog1.Font;
-                Font variableName = fontDialog1.Font;
                 TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
                 // The font is kept as its TypeConverter string form so that it can be stored and
                 // later converted back to a Font. One font is applied to every printed text field.
-                fontString = converter.ConvertToString(variableName);
+                fontString = converter.ConvertToString(fontDialog1.Font);
                 FontFlag = true;
             }
         }
