@@ -13,10 +13,10 @@ namespace ALNENIX
     {
         void txtPartyNameX_ValueChanged(object sender, EventArgs e)
         {
-            // Flag is checked so that filling the spinners from code does not move the control
+            // Loaded is checked so that filling the spinners from code does not move the control
             // halfway through loading. A location is applied only when both X and Y are present.
             // Values in pixels that cannot be read as Int16 throw.
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtPartyNameX.Text, yVal = txtPartyNameY.Text;
                 // Both coordinates are needed because Point replaces X and Y together. An empty
@@ -27,7 +27,7 @@ namespace ALNENIX
         }
         void txtPartyNameY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtPartyNameX.Text, yVal = txtPartyNameY.Text;
                 if (xVal != "" && yVal != "")
@@ -36,7 +36,7 @@ namespace ALNENIX
         }
         void txtDateY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtDateX.Text, yVal = txtDateY.Text;
                 if (xVal != "" && yVal != "")
@@ -45,7 +45,7 @@ namespace ALNENIX
         }
         void txtDateX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtDateX.Text, yVal = txtDateY.Text;
                 if (xVal != "" && yVal != "")
@@ -54,7 +54,7 @@ namespace ALNENIX
         }
         void txtAmountX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountX.Text, yVal = txtAmountY.Text;
                 if (xVal != "" && yVal != "")
@@ -63,7 +63,7 @@ namespace ALNENIX
         }
         void txtAmountY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountX.Text, yVal = txtAmountY.Text;
                 if (xVal != "" && yVal != "")
@@ -72,7 +72,7 @@ namespace ALNENIX
         }
         void txtAmountWordsX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWordsX.Text, yVal = txtAmountWordsY.Text;
                 if (xVal != "" && yVal != "")
@@ -81,7 +81,7 @@ namespace ALNENIX
         }
         void txtAmountWordsY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWordsX.Text, yVal = txtAmountWordsY.Text;
                 if (xVal != "" && yVal != "")
@@ -90,7 +90,7 @@ namespace ALNENIX
         }
         void txtAmountWords1X_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
                 if (xVal != "" && yVal != "")
@@ -121,7 +121,7 @@ namespace ALNENIX
         }
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            // This runs on every keystroke without Flag. A cleared box leaves the width as it is.
+            // This runs on every keystroke without Loaded. A cleared box leaves the width as it is.
             if (textBox1.Text.Trim() != "")
                 txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
         }
@@ -194,9 +194,9 @@ namespace ALNENIX
         }
         private void textBox1_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
-                // The pixel width is applied only while Flag is set, matching the location
+                // The pixel width is applied only while Loaded is set, matching the location
                 // handlers.
                 txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
             }
@@ -204,7 +204,7 @@ namespace ALNENIX
 
         private void textBox2_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 txtAmountinWords.Width = System.Convert.ToInt16(textBox2.Text.Trim());
             }
@@ -269,7 +269,7 @@ namespace ALNENIX
         }
         private void txtAmountWords1Y_ValueChanged_1(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
                 if (xVal != "" && yVal != "")
@@ -282,7 +282,7 @@ namespace ALNENIX
         /// </summary>
         private void txtAmountWords1Y_ValueChanged_2(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
                 if (xVal != "" && yVal != "")
@@ -308,11 +308,11 @@ namespace ALNENIX
                 rulerControl1.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smCentimetres;
                 // A switch back from inches turns each size that holds a number into centimetres,
                 // the inverse of the inch branch below: 5.905515 in gives 15 cm. The call from Load
-                // (Flag still false) leaves the size as it is, already in centimetres.
+                // (Loaded still false) leaves the size as it is, already in centimetres.
                 decimal size;
-                if (Flag && decimal.TryParse(txtChequeHeight.Text, out size))
+                if (Loaded && decimal.TryParse(txtChequeHeight.Text, out size))
                     txtChequeHeight.Text = (size / 0.393701m).ToString();
-                if (Flag && decimal.TryParse(txtChequeWidth.Text, out size))
+                if (Loaded && decimal.TryParse(txtChequeWidth.Text, out size))
                     txtChequeWidth.Text = (size / 0.393701m).ToString();
             }
             else

@@ -662,12 +662,12 @@ namespace ALNENIX
         }
 
         /// <summary>
-        /// Flag gates the reverse direction, where typing in the X/Y boxes moves the control. While
+        /// Loaded gates the reverse direction, where typing in the X/Y boxes moves the control. While
         /// it is false, text written into these boxes does not move anything.
         /// </summary>
         private void txtACPayeeX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string X1 = this.txtACPayeeX.Text;
                 string Y1 = this.txtACPayeeY.Text;
@@ -688,7 +688,7 @@ namespace ALNENIX
 
         private void txtACPayeeY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string X1 = this.txtACPayeeX.Text;
                 string Y1 = this.txtACPayeeY.Text;
@@ -709,7 +709,7 @@ namespace ALNENIX
         private void txtCrossY_ValueChanged(object sender, EventArgs e)
         {
 
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string XC = this.txtCrossX.Text;
                 string YC = this.txtCrossY.Text;
@@ -727,7 +727,7 @@ namespace ALNENIX
         private void txtCrossX_ValueChanged(object sender, EventArgs e)
         {
 
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string XC = this.txtCrossX.Text;
                 string YC = this.txtCrossY.Text;

@@ -17,7 +17,7 @@ namespace ALNENIX
     {
         private IContainer components = null;
         private string app_name = "Quick Cheque";
-        private bool Flag = false;
+        private bool Loaded = false;
         private bool FontFlag = false;
         private bool ImageFlag = false;
         internal string UpdateFlag;
@@ -171,7 +171,7 @@ namespace ALNENIX
                 ControlMover.Init(this.picBoxCross);
                 // These flags are raised only after the boxes are filled. Handlers that check them
                 // can then tell the user's edits apart from the initial load.
-                Flag = true;
+                Loaded = true;
                 SizeFlag = true;
             }
             else
@@ -184,7 +184,7 @@ namespace ALNENIX
                 ControlMover.Init(this.txtAmountinNumber);
                 ControlMover.Init(this.MID);
                 ControlMover.Init(this.picBoxCross);
-                Flag = true;
+                Loaded = true;
                 SizeFlag = true;
             }
         }
@@ -250,7 +250,7 @@ namespace ALNENIX
             txtCrossYAxis.Text = "";
             txtACPayXAxis.Text = "";
             txtACPayYAxis.Text = "";
-            Flag = true;
+            Loaded = true;
             SizeFlag = true;
             // Clearing the providers removes any error icons. IsOk still calls these same
             // instances afterwards.
