@@ -50,18 +50,18 @@ namespace ALNENIX
                             // axis boxes.
                             int PartyX = txtPartyName.Location.X;
                             int PartyY = txtPartyName.Location.Y;
-                            int DateFDX = Date.Location.X;
-                            int DateFDY = Date.Location.Y;
+                            int DateX = Date.Location.X;
+                            int DateY = Date.Location.Y;
                             int ACOX = MID.Location.X;
                             int ACOY = MID.Location.Y;
                             int BearerX = picBoxCross.Location.X;
                             int BearerY = picBoxCross.Location.Y;
                             int AmountX = txtAmountinNumber.Location.X;
                             int AmountY = txtAmountinNumber.Location.Y;
-                            int Amount1X = txtAmountinWords.Location.X;
-                            int Amount1Y = txtAmountinWords.Location.Y;
-                            int Amount12X = txtAmountinWords1.Location.X;
-                            int Amount12Y = txtAmountinWords1.Location.Y;
+                            int AmountWordsX = txtAmountinWords.Location.X;
+                            int AmountWordsY = txtAmountinWords.Location.Y;
+                            int AmountWords1X = txtAmountinWords1.Location.X;
+                            int AmountWords1Y = txtAmountinWords1.Location.Y;
 
 
                             // The entered cheque size is converted from centimetres to pixels at
@@ -127,18 +127,18 @@ namespace ALNENIX
                             tempData.Add("BankID", "");
                             tempData.Add("PartyX_axis", PartyX.ToString());
                             tempData.Add("PartyY_axis", PartyY.ToString());
-                            tempData.Add("DateX_axis", DateFDX.ToString());
-                            tempData.Add("DateY_axis", DateFDY.ToString());
+                            tempData.Add("DateX_axis", DateX.ToString());
+                            tempData.Add("DateY_axis", DateY.ToString());
                             tempData.Add("ACOnlyX_axis", ACOX.ToString());
                             tempData.Add("ACOnlyY_axis", ACOY.ToString());
                             tempData.Add("BearerX_axis", BearerX.ToString());
                             tempData.Add("BearerY_axis", BearerY.ToString());
                             tempData.Add("AmountX_axis", AmountX.ToString());
                             tempData.Add("AmountY_axis", AmountY.ToString());
-                            tempData.Add("AmountWordsX_axis", Amount1X.ToString());
-                            tempData.Add("AmountWordsY_axis", Amount1Y.ToString());
-                            tempData.Add("AmountWords1X_axis", Amount12X.ToString());
-                            tempData.Add("AmountWords1Y_axis", Amount12Y.ToString());
+                            tempData.Add("AmountWordsX_axis", AmountWordsX.ToString());
+                            tempData.Add("AmountWordsY_axis", AmountWordsY.ToString());
+                            tempData.Add("AmountWords1X_axis", AmountWords1X.ToString());
+                            tempData.Add("AmountWords1Y_axis", AmountWords1Y.ToString());
                             // textBox1 holds the payee field width and textBox2 holds the amount
                             // field width. Both are stored as trimmed text.
                             tempData.Add("PayeeWidth", textBox1.Text.Trim());
@@ -369,18 +369,18 @@ namespace ALNENIX
 
                         int PartyX = txtPartyName.Location.X;
                         int PartyY = txtPartyName.Location.Y;
-                        int DateFDX = Date.Location.X;
-                        int DateFDY = Date.Location.Y;
+                        int DateX = Date.Location.X;
+                        int DateY = Date.Location.Y;
                         int ACOX = MID.Location.X;
                         int ACOY = MID.Location.Y;
                         int BearerX = picBoxCross.Location.X;
                         int BearerY = picBoxCross.Location.Y;
                         int AmountX = txtAmountinNumber.Location.X;
                         int AmountY = txtAmountinNumber.Location.Y;
-                        int Amount1X = txtAmountinWords.Location.X;
-                        int Amount1Y = txtAmountinWords.Location.Y;
-                        int Amount12X = txtAmountinWords1.Location.X;
-                        int Amount12Y = txtAmountinWords1.Location.Y;
+                        int AmountWordsX = txtAmountinWords.Location.X;
+                        int AmountWordsY = txtAmountinWords.Location.Y;
+                        int AmountWords1X = txtAmountinWords1.Location.X;
+                        int AmountWords1Y = txtAmountinWords1.Location.Y;
                         // On update the template name is a column value. The row itself is picked
                         // by the ID held in txtTemplateName.Tag.
                         string TemplateName1 = txtTemplateName.Text.Trim();
@@ -419,18 +419,18 @@ namespace ALNENIX
                         tempData.Add("BankID", BankID.ToString());
                         tempData.Add("PartyX_axis", PartyX.ToString());
                         tempData.Add("PartyY_axis", PartyY.ToString());
-                        tempData.Add("DateX_axis", DateFDX.ToString());
-                        tempData.Add("DateY_axis", DateFDY.ToString());
+                        tempData.Add("DateX_axis", DateX.ToString());
+                        tempData.Add("DateY_axis", DateY.ToString());
                         tempData.Add("ACOnlyX_axis", ACOX.ToString());
                         tempData.Add("ACOnlyY_axis", ACOY.ToString());
                         tempData.Add("BearerX_axis", BearerX.ToString());
                         tempData.Add("BearerY_axis", BearerY.ToString());
                         tempData.Add("AmountX_axis", AmountX.ToString());
                         tempData.Add("AmountY_axis", AmountY.ToString());
-                        tempData.Add("AmountWordsX_axis", Amount1X.ToString());
-                        tempData.Add("AmountWordsY_axis", Amount1Y.ToString());
-                        tempData.Add("AmountWords1X_axis", Amount12X.ToString());
-                        tempData.Add("AmountWords1Y_axis", Amount12Y.ToString());
+                        tempData.Add("AmountWordsX_axis", AmountWordsX.ToString());
+                        tempData.Add("AmountWordsY_axis", AmountWordsY.ToString());
+                        tempData.Add("AmountWords1X_axis", AmountWords1X.ToString());
+                        tempData.Add("AmountWords1Y_axis", AmountWords1Y.ToString());
                         tempData.Add("PayeeWidth", this.textBox1.Text.Trim());
                         tempData.Add("AmountWidth", this.textBox2.Text.Trim());
                         tempData.Add("WordPrefix", this.txtAmountPrefix.Text.Trim());
