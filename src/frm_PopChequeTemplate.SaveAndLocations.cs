@@ -115,14 +115,14 @@ namespace ALNENIX
 
                             #endregion
 
-                            string TemplateName1 = txtTemplateName.Text.Trim();
+                            string TemplateName = txtTemplateName.Text.Trim();
 
 
                             //Query to insert cheque template
 
                             Dictionary<string, string> tempData = new Dictionary<string, string>();
                             
-                            tempData.Add("TemplateName", TemplateName1);
+                            tempData.Add("TemplateName", TemplateName);
                             // A new template always gets an empty BankID.
                             tempData.Add("BankID", "");
                             tempData.Add("PartyX_axis", PartyX.ToString());
@@ -383,7 +383,7 @@ namespace ALNENIX
                         int AmountWords1Y = txtAmountinWords1.Location.Y;
                         // On update the template name is a column value. The row itself is picked
                         // by the ID held in txtTemplateName.Tag.
-                        string TemplateName1 = txtTemplateName.Text.Trim();
+                        string TemplateName = txtTemplateName.Text.Trim();
                         string BankID = "";
                         decimal Height = Convert.ToDecimal(txtChequeHeight.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
                         decimal Width = Convert.ToDecimal(txtChequeWidth.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
@@ -415,7 +415,7 @@ namespace ALNENIX
 
                         Dictionary<string, string> tempData = new Dictionary<string, string>();
                         
-                        tempData.Add("TemplateName", TemplateName1);
+                        tempData.Add("TemplateName", TemplateName);
                         tempData.Add("BankID", BankID.ToString());
                         tempData.Add("PartyX_axis", PartyX.ToString());
                         tempData.Add("PartyY_axis", PartyY.ToString());
@@ -448,9 +448,9 @@ namespace ALNENIX
                             // as the name may just have been changed.
                             SQLiteCommand cmdFont = new SQLiteCommand("select Font from tbl_ChequeTemplate where TemplateID = @id", Sys.clsAdo.CN);
                             cmdFont.Parameters.AddWithValue("@id", this.txtTemplateName.Tag);
-                            string default_font = Convert.ToString(cmdFont.ExecuteScalar());
+                            string current_font = Convert.ToString(cmdFont.ExecuteScalar());
                             cmdFont.Dispose();
-                            tempData.Add("Font", default_font);
+                            tempData.Add("Font", current_font);
                         }
                         tempData.Add("Height", Height.ToString());
                         tempData.Add("Width", Width.ToString());
