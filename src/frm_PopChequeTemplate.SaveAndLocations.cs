@@ -416,7 +416,7 @@ namespace ALNENIX
                         Dictionary<string, string> tempData = new Dictionary<string, string>();
                         
                         tempData.Add("TemplateName", TemplateName);
-                        tempData.Add("BankID", BankID.ToString());
+                        tempData.Add("BankID", BankID);
                         tempData.Add("PartyX_axis", PartyX.ToString());
                         tempData.Add("PartyY_axis", PartyY.ToString());
                         tempData.Add("DateX_axis", DateX.ToString());
