@@ -73,24 +73,6 @@ namespace ALNENIX
 
                             #endregion
 
-                            #region Declare Variables For Cheque Dimensions
-
-                            // These trimmed size strings stay empty when their boxes are blank.
-                            string Height1 = "";
-                            string Width1 = "";
-
-                            if (txtHeight.Text != "")
-                            {
-                                Height1 = txtHeight.Text.Trim().ToString();
-                            }
-
-                            if (txtWidth.Text != "")
-                            {
-                                Width1 = txtWidth.Text.Trim().ToString();
-                            }
-
-                            #endregion
-
                             #region Declare Variables For Image
                             Byte[] image;
 
