@@ -587,10 +587,8 @@ namespace ALNENIX
             printDialog1.AllowSelection = true;
             printDialog1.AllowSomePages = true;
 
-            DialogResult tmhDialogResult = printDialog1.ShowDialog();
-
             // Nothing is printed if the dialog is cancelled.
-            if (tmhDialogResult == DialogResult.OK)
+            if (printDialog1.ShowDialog() == DialogResult.OK)
             {
                 printDocument1.Print();
             }
