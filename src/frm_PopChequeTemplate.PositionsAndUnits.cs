@@ -144,7 +144,6 @@ namespace ALNENIX
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
-                    dim1 = new Size();
                     // The group box and the panel must stay the same size, so the cheque preview
                     // and its layout area match in pixels.
                     dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
@@ -159,7 +158,6 @@ namespace ALNENIX
                     // by 92, or positions and sizes will no longer agree.
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
-                    dim1 = new Size();
                     dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
                     this.groupBox2.Size = dim1;
                     panel1.Size = dim1;
@@ -176,7 +174,6 @@ namespace ALNENIX
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
-                    dim1 = new Size();
                     dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
                     this.groupBox2.Size = dim1;
                     panel1.Size = dim1;
@@ -185,7 +182,6 @@ namespace ALNENIX
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
-                    dim1 = new Size();
                     dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
                     this.groupBox2.Size = dim1;
                     panel1.Size = dim1;
