@@ -139,16 +139,16 @@ namespace ALNENIX
             if (SizeFlag == true)
             {
                 double width, height;
-                Size dim1;
+                Size size;
                 if (comboBox1.Text == "Centimeter")
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
                     // The group box and the panel must stay the same size, so the cheque preview
                     // and its layout area match in pixels.
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
                 else
                 {
@@ -158,9 +158,9 @@ namespace ALNENIX
                     // by 92, or positions and sizes will no longer agree.
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
             }
         }
@@ -169,22 +169,22 @@ namespace ALNENIX
             if (SizeFlag == true)
             {
                 double width, height;
-                Size dim1;
+                Size size;
                 if (comboBox1.Text == "Centimeter")
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
                 else
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
             }
         }
