@@ -246,7 +246,7 @@ namespace ALNENIX
             }
             else
             {
-                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / (System.Convert.ToDecimal("92")))).ToString();
+                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / 92m)).ToString();
             }
         }
         private void txtAmountinWords_SizeChanged(object sender, EventArgs e)
@@ -260,7 +260,7 @@ namespace ALNENIX
             }
             else
             {
-                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / (System.Convert.ToDecimal("92")))).ToString();
+                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / 92m)).ToString();
             }
         }
         private void txtAmountWords1Y_ValueChanged_1(object sender, EventArgs e)
@@ -360,7 +360,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtDateY.Value));
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * 92m), System.Convert.ToInt16(txtDateY.Value));
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * System.Convert.ToDecimal("92")));
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * 92m));
                 }
             }
         }
@@ -390,7 +390,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtPartyNameY.Value));
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * 92m), System.Convert.ToInt16(txtPartyNameY.Value));
                 }
             }
         }
@@ -405,7 +405,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * 92m));
                 }
             }
         }
@@ -420,7 +420,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountWordsY.Value));
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * 92m), System.Convert.ToInt16(txtAmountWordsY.Value));
                 }
             }
         }
@@ -435,7 +435,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * 92m));
                 }
             }
         }
@@ -450,7 +450,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountWords1Y.Value));
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * 92m), System.Convert.ToInt16(txtAmountWords1Y.Value));
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * 92m));
                 }
             }
         }
@@ -480,7 +480,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountY.Value));
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * 92m), System.Convert.ToInt16(txtAmountY.Value));
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * 92m));
                 }
             }
         }
@@ -510,7 +510,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtCrossY.Value));
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * 92m), System.Convert.ToInt16(txtCrossY.Value));
                 }
             }
         }
@@ -524,7 +524,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * System.Convert.ToDecimal("92")));
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * 92m));
                 }
             }
         }
@@ -539,7 +539,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtACPayeeY.Value));
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * 92m), System.Convert.ToInt16(txtACPayeeY.Value));
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * System.Convert.ToDecimal("92")));
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * 92m));
                 }
             }
         }
