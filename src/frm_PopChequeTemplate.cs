@@ -17,7 +17,7 @@ namespace ALNENIX
     {
         private IContainer components = null;
         private string app_name = "Quick Cheque";
-        private bool Flag = false;
+        private bool Loaded = false;
         private bool FontFlag = false;
         private bool ImageFlag = false;
         internal string UpdateFlag;
@@ -115,11 +115,10 @@ namespace ALNENIX
                 txtAmountinWords1.Font = fontDialog1.Font;
                 txtAmountinNumber.Font = fontDialog1.Font;
                 Date.Font = fontDialog1.Font;
-                Font variableName = fontDialog1.Font;
                 TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
                 // The font is kept as its TypeConverter string form so that it can be stored and
                 // later converted back to a Font. One font is applied to every printed text field.
-                fontString = converter.ConvertToString(variableName);
+                fontString = converter.ConvertToString(fontDialog1.Font);
                 FontFlag = true;
             }
         }
@@ -172,7 +171,7 @@ namespace ALNENIX
                 ControlMover.Init(this.picBoxCross);
                 // These flags are raised only after the boxes are filled. Handlers that check them
                 // can then tell the user's edits apart from the initial load.
-                Flag = true;
+                Loaded = true;
                 SizeFlag = true;
             }
             else
@@ -185,7 +184,7 @@ namespace ALNENIX
                 ControlMover.Init(this.txtAmountinNumber);
                 ControlMover.Init(this.MID);
                 ControlMover.Init(this.picBoxCross);
-                Flag = true;
+                Loaded = true;
                 SizeFlag = true;
             }
         }
@@ -251,7 +250,7 @@ namespace ALNENIX
             txtCrossYAxis.Text = "";
             txtACPayXAxis.Text = "";
             txtACPayYAxis.Text = "";
-            Flag = true;
+            Loaded = true;
             SizeFlag = true;
             // Clearing the providers removes any error icons. IsOk still calls these same
             // instances afterwards.

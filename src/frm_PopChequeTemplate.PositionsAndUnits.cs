@@ -13,10 +13,10 @@ namespace ALNENIX
     {
         void txtPartyNameX_ValueChanged(object sender, EventArgs e)
         {
-            // Flag is checked so that filling the spinners from code does not move the control
+            // Loaded is checked so that filling the spinners from code does not move the control
             // halfway through loading. A location is applied only when both X and Y are present.
             // Values in pixels that cannot be read as Int16 throw.
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtPartyNameX.Text, yVal = txtPartyNameY.Text;
                 // Both coordinates are needed because Point replaces X and Y together. An empty
@@ -27,7 +27,7 @@ namespace ALNENIX
         }
         void txtPartyNameY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtPartyNameX.Text, yVal = txtPartyNameY.Text;
                 if (xVal != "" && yVal != "")
@@ -36,7 +36,7 @@ namespace ALNENIX
         }
         void txtDateY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtDateX.Text, yVal = txtDateY.Text;
                 if (xVal != "" && yVal != "")
@@ -45,7 +45,7 @@ namespace ALNENIX
         }
         void txtDateX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtDateX.Text, yVal = txtDateY.Text;
                 if (xVal != "" && yVal != "")
@@ -54,7 +54,7 @@ namespace ALNENIX
         }
         void txtAmountX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountX.Text, yVal = txtAmountY.Text;
                 if (xVal != "" && yVal != "")
@@ -63,7 +63,7 @@ namespace ALNENIX
         }
         void txtAmountY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountX.Text, yVal = txtAmountY.Text;
                 if (xVal != "" && yVal != "")
@@ -72,7 +72,7 @@ namespace ALNENIX
         }
         void txtAmountWordsX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWordsX.Text, yVal = txtAmountWordsY.Text;
                 if (xVal != "" && yVal != "")
@@ -81,7 +81,7 @@ namespace ALNENIX
         }
         void txtAmountWordsY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWordsX.Text, yVal = txtAmountWordsY.Text;
                 if (xVal != "" && yVal != "")
@@ -90,7 +90,7 @@ namespace ALNENIX
         }
         void txtAmountWords1X_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
                 if (xVal != "" && yVal != "")
@@ -121,7 +121,7 @@ namespace ALNENIX
         }
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            // This runs on every keystroke without Flag. A cleared box leaves the width as it is.
+            // This runs on every keystroke without Loaded. A cleared box leaves the width as it is.
             if (textBox1.Text.Trim() != "")
                 txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
         }
@@ -139,17 +139,16 @@ namespace ALNENIX
             if (SizeFlag == true)
             {
                 double width, height;
-                Size dim1;
+                Size size;
                 if (comboBox1.Text == "Centimeter")
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
-                    dim1 = new Size();
                     // The group box and the panel must stay the same size, so the cheque preview
                     // and its layout area match in pixels.
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
                 else
                 {
@@ -159,10 +158,9 @@ namespace ALNENIX
                     // by 92, or positions and sizes will no longer agree.
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
-                    dim1 = new Size();
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
             }
         }
@@ -171,32 +169,30 @@ namespace ALNENIX
             if (SizeFlag == true)
             {
                 double width, height;
-                Size dim1;
+                Size size;
                 if (comboBox1.Text == "Centimeter")
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 37.795275591;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 37.795275591;
-                    dim1 = new Size();
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
                 else
                 {
                     height = System.Convert.ToDouble(txtHeight.Text.Trim()) * 92;
                     width = System.Convert.ToDouble(txtWidth.Text.Trim()) * 92;
-                    dim1 = new Size();
-                    dim1 = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
-                    this.groupBox2.Size = dim1;
-                    panel1.Size = dim1;
+                    size = new Size(System.Convert.ToInt32(width), System.Convert.ToInt32(height));
+                    this.groupBox2.Size = size;
+                    panel1.Size = size;
                 }
             }
         }
         private void textBox1_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
-                // The pixel width is applied only while Flag is set, matching the location
+                // The pixel width is applied only while Loaded is set, matching the location
                 // handlers.
                 txtPartyName.Width = System.Convert.ToInt16(textBox1.Text.Trim());
             }
@@ -204,7 +200,7 @@ namespace ALNENIX
 
         private void textBox2_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 txtAmountinWords.Width = System.Convert.ToInt16(textBox2.Text.Trim());
             }
@@ -250,7 +246,7 @@ namespace ALNENIX
             }
             else
             {
-                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / (System.Convert.ToDecimal("92")))).ToString();
+                PartyWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtPartyName.Width)) / 92m)).ToString();
             }
         }
         private void txtAmountinWords_SizeChanged(object sender, EventArgs e)
@@ -264,12 +260,12 @@ namespace ALNENIX
             }
             else
             {
-                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / (System.Convert.ToDecimal("92")))).ToString();
+                txtAmountWidth.Text = System.Convert.ToDecimal(String.Format("{0:0.00}", System.Convert.ToDecimal(String.Format("{0:0.00}", txtAmountinWords.Width)) / 92m)).ToString();
             }
         }
         private void txtAmountWords1Y_ValueChanged_1(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
                 if (xVal != "" && yVal != "")
@@ -282,7 +278,7 @@ namespace ALNENIX
         /// </summary>
         private void txtAmountWords1Y_ValueChanged_2(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string xVal = txtAmountWords1X.Text, yVal = txtAmountWords1Y.Text;
                 if (xVal != "" && yVal != "")
@@ -308,11 +304,11 @@ namespace ALNENIX
                 rulerControl1.ScaleMode = Lyquidity.UtilityLibrary.Controls.enumScaleMode.smCentimetres;
                 // A switch back from inches turns each size that holds a number into centimetres,
                 // the inverse of the inch branch below: 5.905515 in gives 15 cm. The call from Load
-                // (Flag still false) leaves the size as it is, already in centimetres.
+                // (Loaded still false) leaves the size as it is, already in centimetres.
                 decimal size;
-                if (Flag && decimal.TryParse(txtChequeHeight.Text, out size))
+                if (Loaded && decimal.TryParse(txtChequeHeight.Text, out size))
                     txtChequeHeight.Text = (size / 0.393701m).ToString();
-                if (Flag && decimal.TryParse(txtChequeWidth.Text, out size))
+                if (Loaded && decimal.TryParse(txtChequeWidth.Text, out size))
                     txtChequeWidth.Text = (size / 0.393701m).ToString();
             }
             else
@@ -364,7 +360,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtDateY.Value));
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateXAxis.Text) * 92m), System.Convert.ToInt16(txtDateY.Value));
                 }
             }
         }
@@ -379,7 +375,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * System.Convert.ToDecimal("92")));
+                    Date.Location = new System.Drawing.Point(System.Convert.ToInt16(txtDateX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtDateYAxis.Text) * 92m));
                 }
             }
         }
@@ -394,7 +390,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtPartyNameY.Value));
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyXAxis.Text) * 92m), System.Convert.ToInt16(txtPartyNameY.Value));
                 }
             }
         }
@@ -409,7 +405,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtPartyName.Location = new System.Drawing.Point(System.Convert.ToInt16(txtPartyNameX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtPartyYAxis.Text) * 92m));
                 }
             }
         }
@@ -424,7 +420,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountWordsY.Value));
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsXAxis.Text) * 92m), System.Convert.ToInt16(txtAmountWordsY.Value));
                 }
             }
         }
@@ -439,7 +435,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtAmountinWords.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWordsX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWordsYAxis.Text) * 92m));
                 }
             }
         }
@@ -454,7 +450,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountWords1Y.Value));
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1XAxis.Text) * 92m), System.Convert.ToInt16(txtAmountWords1Y.Value));
                 }
             }
         }
@@ -469,7 +465,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtAmountinWords1.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountWords1X.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountWords1YAxis.Text) * 92m));
                 }
             }
         }
@@ -484,7 +480,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtAmountY.Value));
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountXAxis.Text) * 92m), System.Convert.ToInt16(txtAmountY.Value));
                 }
             }
         }
@@ -499,7 +495,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * System.Convert.ToDecimal("92")));
+                    txtAmountinNumber.Location = new System.Drawing.Point(System.Convert.ToInt16(txtAmountX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtAmountYAxis.Text) * 92m));
                 }
             }
         }
@@ -514,7 +510,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtCrossY.Value));
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossXAxis.Text) * 92m), System.Convert.ToInt16(txtCrossY.Value));
                 }
             }
         }
@@ -528,7 +524,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * System.Convert.ToDecimal("92")));
+                    picBoxCross.Location = new System.Drawing.Point(System.Convert.ToInt16(txtCrossX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtCrossYAxis.Text) * 92m));
                 }
             }
         }
@@ -543,7 +539,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * System.Convert.ToDecimal("92")), System.Convert.ToInt16(txtACPayeeY.Value));
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayXAxis.Text) * 92m), System.Convert.ToInt16(txtACPayeeY.Value));
                 }
             }
         }
@@ -557,7 +553,7 @@ namespace ALNENIX
                 }
                 else
                 {
-                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * System.Convert.ToDecimal("92")));
+                    MID.Location = new System.Drawing.Point(System.Convert.ToInt16(txtACPayeeX.Value), System.Convert.ToInt16(System.Convert.ToDecimal(this.txtACPayYAxis.Text) * 92m));
                 }
             }
         }
@@ -587,10 +583,8 @@ namespace ALNENIX
             printDialog1.AllowSelection = true;
             printDialog1.AllowSomePages = true;
 
-            DialogResult tmhDialogResult = printDialog1.ShowDialog();
-
             // Nothing is printed if the dialog is cancelled.
-            if (tmhDialogResult == DialogResult.OK)
+            if (printDialog1.ShowDialog() == DialogResult.OK)
             {
                 printDocument1.Print();
             }

@@ -50,18 +50,18 @@ namespace ALNENIX
                             // axis boxes.
                             int PartyX = txtPartyName.Location.X;
                             int PartyY = txtPartyName.Location.Y;
-                            int DateFDX = Date.Location.X;
-                            int DateFDY = Date.Location.Y;
+                            int DateX = Date.Location.X;
+                            int DateY = Date.Location.Y;
                             int ACOX = MID.Location.X;
                             int ACOY = MID.Location.Y;
                             int BearerX = picBoxCross.Location.X;
                             int BearerY = picBoxCross.Location.Y;
                             int AmountX = txtAmountinNumber.Location.X;
                             int AmountY = txtAmountinNumber.Location.Y;
-                            int Amount1X = txtAmountinWords.Location.X;
-                            int Amount1Y = txtAmountinWords.Location.Y;
-                            int Amount12X = txtAmountinWords1.Location.X;
-                            int Amount12Y = txtAmountinWords1.Location.Y;
+                            int AmountWordsX = txtAmountinWords.Location.X;
+                            int AmountWordsY = txtAmountinWords.Location.Y;
+                            int AmountWords1X = txtAmountinWords1.Location.X;
+                            int AmountWords1Y = txtAmountinWords1.Location.Y;
 
 
                             // The entered cheque size is converted from centimetres to pixels at
@@ -70,24 +70,6 @@ namespace ALNENIX
                             // is first turned back into centimetres, as the unit switch does.
                             decimal Height = Convert.ToDecimal(txtChequeHeight.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
                             decimal Width = Convert.ToDecimal(txtChequeWidth.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
-
-                            #endregion
-
-                            #region Declare Variables For Cheque Dimensions
-
-                            // These trimmed size strings stay empty when their boxes are blank.
-                            string Height1 = "";
-                            string Width1 = "";
-
-                            if (txtHeight.Text != "")
-                            {
-                                Height1 = txtHeight.Text.Trim().ToString();
-                            }
-
-                            if (txtWidth.Text != "")
-                            {
-                                Width1 = txtWidth.Text.Trim().ToString();
-                            }
 
                             #endregion
 
@@ -115,30 +97,30 @@ namespace ALNENIX
 
                             #endregion
 
-                            string TemplateName1 = txtTemplateName.Text.Trim();
+                            string TemplateName = txtTemplateName.Text.Trim();
 
 
                             //Query to insert cheque template
 
                             Dictionary<string, string> tempData = new Dictionary<string, string>();
                             
-                            tempData.Add("TemplateName", TemplateName1);
+                            tempData.Add("TemplateName", TemplateName);
                             // A new template always gets an empty BankID.
                             tempData.Add("BankID", "");
                             tempData.Add("PartyX_axis", PartyX.ToString());
                             tempData.Add("PartyY_axis", PartyY.ToString());
-                            tempData.Add("DateX_axis", DateFDX.ToString());
-                            tempData.Add("DateY_axis", DateFDY.ToString());
+                            tempData.Add("DateX_axis", DateX.ToString());
+                            tempData.Add("DateY_axis", DateY.ToString());
                             tempData.Add("ACOnlyX_axis", ACOX.ToString());
                             tempData.Add("ACOnlyY_axis", ACOY.ToString());
                             tempData.Add("BearerX_axis", BearerX.ToString());
                             tempData.Add("BearerY_axis", BearerY.ToString());
                             tempData.Add("AmountX_axis", AmountX.ToString());
                             tempData.Add("AmountY_axis", AmountY.ToString());
-                            tempData.Add("AmountWordsX_axis", Amount1X.ToString());
-                            tempData.Add("AmountWordsY_axis", Amount1Y.ToString());
-                            tempData.Add("AmountWords1X_axis", Amount12X.ToString());
-                            tempData.Add("AmountWords1Y_axis", Amount12Y.ToString());
+                            tempData.Add("AmountWordsX_axis", AmountWordsX.ToString());
+                            tempData.Add("AmountWordsY_axis", AmountWordsY.ToString());
+                            tempData.Add("AmountWords1X_axis", AmountWords1X.ToString());
+                            tempData.Add("AmountWords1Y_axis", AmountWords1Y.ToString());
                             // textBox1 holds the payee field width and textBox2 holds the amount
                             // field width. Both are stored as trimmed text.
                             tempData.Add("PayeeWidth", textBox1.Text.Trim());
@@ -369,21 +351,21 @@ namespace ALNENIX
 
                         int PartyX = txtPartyName.Location.X;
                         int PartyY = txtPartyName.Location.Y;
-                        int DateFDX = Date.Location.X;
-                        int DateFDY = Date.Location.Y;
+                        int DateX = Date.Location.X;
+                        int DateY = Date.Location.Y;
                         int ACOX = MID.Location.X;
                         int ACOY = MID.Location.Y;
                         int BearerX = picBoxCross.Location.X;
                         int BearerY = picBoxCross.Location.Y;
                         int AmountX = txtAmountinNumber.Location.X;
                         int AmountY = txtAmountinNumber.Location.Y;
-                        int Amount1X = txtAmountinWords.Location.X;
-                        int Amount1Y = txtAmountinWords.Location.Y;
-                        int Amount12X = txtAmountinWords1.Location.X;
-                        int Amount12Y = txtAmountinWords1.Location.Y;
+                        int AmountWordsX = txtAmountinWords.Location.X;
+                        int AmountWordsY = txtAmountinWords.Location.Y;
+                        int AmountWords1X = txtAmountinWords1.Location.X;
+                        int AmountWords1Y = txtAmountinWords1.Location.Y;
                         // On update the template name is a column value. The row itself is picked
                         // by the ID held in txtTemplateName.Tag.
-                        string TemplateName1 = txtTemplateName.Text.Trim();
+                        string TemplateName = txtTemplateName.Text.Trim();
                         string BankID = "";
                         decimal Height = Convert.ToDecimal(txtChequeHeight.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
                         decimal Width = Convert.ToDecimal(txtChequeWidth.Text) / (comboBox1.Text == "Centimeter" ? 1m : 0.393701m) * 37.795275591m;
@@ -415,22 +397,22 @@ namespace ALNENIX
 
                         Dictionary<string, string> tempData = new Dictionary<string, string>();
                         
-                        tempData.Add("TemplateName", TemplateName1);
-                        tempData.Add("BankID", BankID.ToString());
+                        tempData.Add("TemplateName", TemplateName);
+                        tempData.Add("BankID", BankID);
                         tempData.Add("PartyX_axis", PartyX.ToString());
                         tempData.Add("PartyY_axis", PartyY.ToString());
-                        tempData.Add("DateX_axis", DateFDX.ToString());
-                        tempData.Add("DateY_axis", DateFDY.ToString());
+                        tempData.Add("DateX_axis", DateX.ToString());
+                        tempData.Add("DateY_axis", DateY.ToString());
                         tempData.Add("ACOnlyX_axis", ACOX.ToString());
                         tempData.Add("ACOnlyY_axis", ACOY.ToString());
                         tempData.Add("BearerX_axis", BearerX.ToString());
                         tempData.Add("BearerY_axis", BearerY.ToString());
                         tempData.Add("AmountX_axis", AmountX.ToString());
                         tempData.Add("AmountY_axis", AmountY.ToString());
-                        tempData.Add("AmountWordsX_axis", Amount1X.ToString());
-                        tempData.Add("AmountWordsY_axis", Amount1Y.ToString());
-                        tempData.Add("AmountWords1X_axis", Amount12X.ToString());
-                        tempData.Add("AmountWords1Y_axis", Amount12Y.ToString());
+                        tempData.Add("AmountWordsX_axis", AmountWordsX.ToString());
+                        tempData.Add("AmountWordsY_axis", AmountWordsY.ToString());
+                        tempData.Add("AmountWords1X_axis", AmountWords1X.ToString());
+                        tempData.Add("AmountWords1Y_axis", AmountWords1Y.ToString());
                         tempData.Add("PayeeWidth", this.textBox1.Text.Trim());
                         tempData.Add("AmountWidth", this.textBox2.Text.Trim());
                         tempData.Add("WordPrefix", this.txtAmountPrefix.Text.Trim());
@@ -448,9 +430,9 @@ namespace ALNENIX
                             // as the name may just have been changed.
                             SQLiteCommand cmdFont = new SQLiteCommand("select Font from tbl_ChequeTemplate where TemplateID = @id", Sys.clsAdo.CN);
                             cmdFont.Parameters.AddWithValue("@id", this.txtTemplateName.Tag);
-                            string default_font = Convert.ToString(cmdFont.ExecuteScalar());
+                            string current_font = Convert.ToString(cmdFont.ExecuteScalar());
                             cmdFont.Dispose();
-                            tempData.Add("Font", default_font);
+                            tempData.Add("Font", current_font);
                         }
                         tempData.Add("Height", Height.ToString());
                         tempData.Add("Width", Width.ToString());
@@ -662,12 +644,12 @@ namespace ALNENIX
         }
 
         /// <summary>
-        /// Flag gates the reverse direction, where typing in the X/Y boxes moves the control. While
+        /// Loaded gates the reverse direction, where typing in the X/Y boxes moves the control. While
         /// it is false, text written into these boxes does not move anything.
         /// </summary>
         private void txtACPayeeX_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string X1 = this.txtACPayeeX.Text;
                 string Y1 = this.txtACPayeeY.Text;
@@ -688,7 +670,7 @@ namespace ALNENIX
 
         private void txtACPayeeY_ValueChanged(object sender, EventArgs e)
         {
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string X1 = this.txtACPayeeX.Text;
                 string Y1 = this.txtACPayeeY.Text;
@@ -709,7 +691,7 @@ namespace ALNENIX
         private void txtCrossY_ValueChanged(object sender, EventArgs e)
         {
 
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string XC = this.txtCrossX.Text;
                 string YC = this.txtCrossY.Text;
@@ -727,7 +709,7 @@ namespace ALNENIX
         private void txtCrossX_ValueChanged(object sender, EventArgs e)
         {
 
-            if (Flag == true)
+            if (Loaded == true)
             {
                 string XC = this.txtCrossX.Text;
                 string YC = this.txtCrossY.Text;
