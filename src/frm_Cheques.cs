@@ -17,7 +17,7 @@ namespace ALNENIX
     {
         internal GridControl GridControl1;
         private GridView gridView1;
-        private string Value = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
+        private string gridSize = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
 
         public frm_Cheques()
         {
@@ -44,7 +44,7 @@ namespace ALNENIX
             Text = "Cheques";
             ClientSize = new Size(820, 480);
             StartPosition = FormStartPosition.CenterScreen;
-            Load += (sender, e) => GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT " + Value);
+            Load += (sender, e) => GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT " + gridSize);
         }
 
         private void btnNew_Click(object sender, EventArgs e)

@@ -65,7 +65,7 @@ namespace ALNENIX
         /// Read once when the dialog is created, and used as the row LIMIT when refreshing the
         /// cheque list.
         /// </summary>
-        private string Value1 = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
+        private string gridSize = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
 
         MyNewMessageBox NewMessageBox = new MyNewMessageBox();
         SQLiteDatabase SQLiteDBHelper = new SQLiteDatabase();
@@ -593,12 +593,12 @@ namespace ALNENIX
                 }
             
                 // Reloads the grid of an open cheque list, limited to the 'gridsize' setting read
-                // into Value1.
+                // into gridSize.
                 frm_Cheques c_Cheques = null;
                 c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                 if (c_Cheques != null)
                 {
-                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select  * from tbl_BankCheques LIMIT " + Value1);
+                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select  * from tbl_BankCheques LIMIT " + gridSize);
                     c_Cheques.Focus();
 
                 }
@@ -1121,7 +1121,7 @@ namespace ALNENIX
                                                 c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                                 if (c_Cheques != null)
                                                 {
-                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                     c_Cheques.Focus();
 
                                                 }
@@ -1137,7 +1137,7 @@ namespace ALNENIX
                                             c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                             if (c_Cheques != null)
                                             {
-                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                 c_Cheques.Focus();
 
                                             }
@@ -1159,7 +1159,7 @@ namespace ALNENIX
                                                 c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                                 if (c_Cheques != null)
                                                 {
-                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                     c_Cheques.Focus();
 
                                                 }
@@ -1175,7 +1175,7 @@ namespace ALNENIX
                                             c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                             if (c_Cheques != null)
                                             {
-                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                 c_Cheques.Focus();
 
                                             }

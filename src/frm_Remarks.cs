@@ -25,7 +25,7 @@ namespace ALNENIX
 		/// Read once when the form is built. It is the LIMIT row count of the cheque list
 		/// refreshed below, so it must be a number.
 		/// </summary>
-		string Value = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
+		string gridSize = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
 		MyNewMessageBox NewMessageBox = new MyNewMessageBox();
 		
 		public frm_Remarks()
@@ -139,7 +139,7 @@ namespace ALNENIX
                         
                             frm_Cheques fch = null;
                             if((fch = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques)))!=null){			  
-                                    fch.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT " + Value);
+                                    fch.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT " + gridSize);
                                     fch.Focus();
                                 }						
 			      
