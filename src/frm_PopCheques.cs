@@ -107,17 +107,17 @@ namespace ALNENIX
             long count = 0;
             if (clsAdo.openDB())
             {
-                SQLiteDataReader posted;
+                SQLiteDataReader reader;
 
                 SQLiteCommand query;
 
                 query = new SQLiteCommand("Select COUNT(*) as getCount from " + TableName + " " + Condition, clsAdo.CN);
-                posted = query.ExecuteReader();
-                posted.Read();
+                reader = query.ExecuteReader();
+                reader.Read();
 
-                count = Convert.ToInt64(posted[0].ToString());
-                posted.Close();
-                posted.Dispose();
+                count = Convert.ToInt64(reader[0].ToString());
+                reader.Close();
+                reader.Dispose();
             }
             return count;
         }
@@ -1219,27 +1219,26 @@ namespace ALNENIX
             ChequeNo = clsFunctions.getfield_val("V_Cheques", "ChequeNo", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
             SQLiteCommand cmd = new SQLiteCommand(@"select * from V_GetCheques where ChequeID=@ChequeID", clsAdo.CN);
             cmd.Parameters.AddWithValue("@ChequeID", ChequeID);
-            SQLiteDataReader posted = null;
-            posted = cmd.ExecuteReader();
+            SQLiteDataReader cheque = cmd.ExecuteReader();
             // Read() is assumed to find the row; every field read below depends on it.
-            posted.Read();
+            cheque.Read();
             string ChequeNo1 = ChequeNo;
-            string AmountFormatted = posted["Amount"].ToString();
-            string PartyName = posted["PartyName"].ToString();
-            DateTime value = Convert.ToDateTime(posted["IssueDate"].ToString());
+            string amount = cheque["Amount"].ToString();
+            string PartyName = cheque["PartyName"].ToString();
+            DateTime issueDate = Convert.ToDateTime(cheque["IssueDate"].ToString());
             bool ACPay = false;
             string BankID = clsFunctions.getfield_val("tbl_BankAccount", "BankID", "where AccountID = '" + EscapeSql(AccountID) + "'");
-            string __currencyPartyID = clsFunctions.getfield_val("tbl_Party", "PartyID", "where PartyName = '" + EscapeSql(PartyName) + "'");
+            string partyID = clsFunctions.getfield_val("tbl_Party", "PartyID", "where PartyName = '" + EscapeSql(PartyName) + "'");
             frm_ChequeMaster c_ChequeTemplate = new frm_ChequeMaster();
             c_ChequeTemplate.ChequeBookID = ChequeBookID;
 
             // The bank ID is passed both to pick the template and as the party argument of Values,
             // unlike btnSavePrint_Click, which passes an empty party ID.
             c_ChequeTemplate.TemplateByBank(BankID, FontFlag, _Font);
-            c_ChequeTemplate.Values(ChequeNo1, value, ACPay, PartyName, AmountFormatted, BankID);
+            c_ChequeTemplate.Values(ChequeNo1, issueDate, ACPay, PartyName, amount, BankID);
             c_ChequeTemplate.btnPrint_Click(sender, e);
-            posted.Close();
-            posted.Dispose();
+            cheque.Close();
+            cheque.Dispose();
             cmd.Dispose();
 
             // These writes run only when the connection opens. When it does not, the cheque has
@@ -1270,11 +1269,11 @@ namespace ALNENIX
                 cmd1 = new SQLiteCommand(@"insert into tbl_Transaction (AccountID,ReferenceNo,TransactionType,TransactionMode,TransactionSource,TransactionDate,Amount,PartyID,Reconciled,ReconciliationDate,ChequeID) values (@AccountID,@ReferenceNo, 'Cheque' , 'Withdrawal' ,'Cheque Transaction',@TransactionDate,@Amount,@PartyID,'0', null,@ChequeID)", clsAdo.CN);
                 cmd1.Parameters.AddWithValue("@AccountID", AccountID);
                 cmd1.Parameters.AddWithValue("@ReferenceNo", ChequeNo1);
-                cmd1.Parameters.AddWithValue("@TransactionDate", value.ToString());
-                cmd1.Parameters.AddWithValue("@Amount", AmountFormatted);
+                cmd1.Parameters.AddWithValue("@TransactionDate", issueDate.ToString());
+                cmd1.Parameters.AddWithValue("@Amount", amount);
                 // The party ID is looked up by party name, so two parties with the same name
                 // resolve to whichever row getfield_val returns.
-                cmd1.Parameters.AddWithValue("@PartyID", __currencyPartyID);
+                cmd1.Parameters.AddWithValue("@PartyID", partyID);
                 cmd1.Parameters.AddWithValue("@ChequeID", ChequeID);
                 cmd1.ExecuteNonQuery();
                 cmd1.Dispose();
