@@ -235,8 +235,6 @@ namespace ALNENIX
         private bool IsAmountOk()
         {
             bool isok = true;
-            bool isnum = false;
-            string num = txtAmount.Text;
             double amount;
             if (!double.TryParse(txtAmount.Text, out amount))
             {
@@ -259,8 +257,7 @@ namespace ALNENIX
         /// </summary>
         private bool IsCurrentBalanceOk()
         {
-            bool isok = true;
-            return isok;
+            return true;
         }
         /// <summary>
         /// Loads the template list only when creating a cheque. In update mode the lookup keeps
@@ -456,9 +453,6 @@ namespace ALNENIX
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            Font _currencyText = new Font("Arial", 8, FontStyle.Bold);
-            System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(Font));
-            string __currencyFont = converter.ConvertToString(_currencyText);
             bool Trial = Convert.ToBoolean(clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Trial'"));
             // The date is fixed before validation, so the stored IssueDate never uses a picker
             // date in the free edition.
@@ -477,7 +471,6 @@ namespace ALNENIX
             {
                 double AmountFormatted = Convert.ToDouble(txtAmount.Text.Trim());
                 string ACPay;
-                string PrintVoucher;
                 if (chkACPay.Checked)
                 {
                     ACPay = "1";
@@ -485,14 +478,6 @@ namespace ALNENIX
                 else
                 {
                     ACPay = "0";
-                }
-                if (chkPrintVoucher.Checked)
-                {
-                    PrintVoucher = "1";
-                }
-                else
-                {
-                    PrintVoucher = "0";
                 }
                 if (clsAdo.openDB())
                 {
@@ -609,8 +594,7 @@ namespace ALNENIX
         }
         public string changeNumericToWords(double numb)
         {
-            string num = numb.ToString();
-            return changeToWords(num, false);
+            return changeToWords(numb.ToString(), false);
         }
 
         public static string changeCurrencyToWords(string numb)
@@ -1337,10 +1321,8 @@ namespace ALNENIX
 
             if (fontDialog1.ShowDialog() != DialogResult.Cancel)
             {
-                Font f = fontDialog1.Font;
                 System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(Font));
-                string fString = converter.ConvertToString(f);
-                _Font = fString;
+                _Font = converter.ConvertToString(fontDialog1.Font);
                 FontFlag = true;
             }
         }
