@@ -268,11 +268,11 @@ namespace ALNENIX
             if (!IsUpdate)
             {
                 // Creating connection and command
-                SQLiteDataAdapter cmd = new SQLiteDataAdapter(("Select TemplateID,TemplateName from tbl_ChequeTemplate"), Sys.clsAdo.CN);
+                SQLiteDataAdapter adapter = new SQLiteDataAdapter(("Select TemplateID,TemplateName from tbl_ChequeTemplate"), Sys.clsAdo.CN);
                 DataTable dt = new DataTable();
 
                 // Mapping Data to Datatable
-                cmd.Fill(dt);
+                adapter.Fill(dt);
 
                 // Assigning Datasource for the template lookup
                 cmbChequeTemplate.Properties.DataSource = dt.DefaultView;
@@ -285,7 +285,7 @@ namespace ALNENIX
                 cmbChequeTemplate.Properties.ValueMember = "TemplateID";
                 cmbChequeTemplate.Properties.DisplayMember = "TemplateName";
 
-                cmd.Dispose();
+                adapter.Dispose();
                 dt.Dispose();
                 cmbChequeTemplate.ClosePopup();
                 // The column count is zero only if PopulateColumns found nothing.
@@ -311,9 +311,9 @@ namespace ALNENIX
         /// </summary>
         public bool CheckChequeBook(string ChequeBookID)
         {
-            string Used = clsFunctions.getfield_val("tbl_ChequeBook", "NoOfCheques", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
-            string Issued = clsFunctions.getfield_val("tbl_ChequeBook", "Used", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
-            if (Used != Issued)
+            string total = clsFunctions.getfield_val("tbl_ChequeBook", "NoOfCheques", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
+            string used = clsFunctions.getfield_val("tbl_ChequeBook", "Used", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
+            if (total != used)
                 return false;
             else
                 return true;
@@ -624,7 +624,7 @@ namespace ALNENIX
             try
             {
                 int decimalPlace = numb.IndexOf(".");
-                string __currencyvalue = clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName = 'CurrencySetting'");
+                string currencyCode = clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName = 'CurrencySetting'");
                 // A string with no point, or one that starts with ".", keeps the whole string as
                 // the integer part with no fraction words.
                 if (decimalPlace > 0)
@@ -636,7 +636,7 @@ namespace ALNENIX
                     if (Convert.ToInt32(points) > 0)
                     {
                         andStr = (isCurrency) ? ("and ") : "point";// just to separate whole numbers from points/cents
-                        endStr = (isCurrency) ? (__currencyvalue + endStr) : "";
+                        endStr = (isCurrency) ? (currencyCode + endStr) : "";
                         pointStr = translateCents(points);
                     }
                 }
@@ -945,17 +945,17 @@ namespace ALNENIX
                         if ((IsCurrentBalanceOk()))
                         {
                             string ACPay;
-                            bool ACPay2;
+                            bool acPayChecked;
                             string PrintVoucher;
                             if (chkACPay.Checked)
                             {
                                 ACPay = "True";
-                                ACPay2 = true;
+                                acPayChecked = true;
                             }
                             else
                             {
                                 ACPay = "False";
-                                ACPay2 = false;
+                                acPayChecked = false;
                             }
                             if (chkPrintVoucher.Checked)
                             {
@@ -1031,8 +1031,8 @@ namespace ALNENIX
                                     }
                                 }
                                 string CheckNumber = ChequeNo;
-                                DateTime value = dateTimePicker1.Value.Date;
-                                string value2 = txtAmount.Text.Trim();
+                                DateTime chequeDate = dateTimePicker1.Value.Date;
+                                string amount = txtAmount.Text.Trim();
                                 string PartyName = txtParty.Text;
                                 string PartyId = "";
 
@@ -1051,7 +1051,7 @@ namespace ALNENIX
                                 // runs.
                                 c_ChequeTemplate.TemplateByBank(PartyId, FontFlag, _Font);
 
-                                c_ChequeTemplate.Values(CheckNumber, value, ACPay2, PartyName, value2, PartyId);
+                                c_ChequeTemplate.Values(CheckNumber, chequeDate, acPayChecked, PartyName, amount, PartyId);
                                 c_ChequeTemplate.btnPrint_Click(sender, e);
 
                                 
