@@ -38,14 +38,14 @@ namespace ALNENIX
 		/// </summary>
 		bool IsOk()
 		{
-			bool b = true;
+			bool ok = true;
 			if (this.txtRemarks.Text == "") {
 				ErrorProvider ep = new ErrorProvider();
 				ep.SetIconAlignment(this.txtRemarks, ErrorIconAlignment.TopRight);
 				ep.SetError(this.txtRemarks, "Remarks are mandatory!");
-			    b = false;
+			    ok = false;
 			}
-			return b;
+			return ok;
 		}
     
 		/// <summary>
@@ -74,31 +74,28 @@ namespace ALNENIX
 		    if (IsOk())
 		    {
 				Remarks = txtRemarks.Text.Trim();
-				string state = "";
 				// The event date is sent as month-day-year text, for example 03-07-2024 for 7
 				// March.
 				string EventDate = DateTime.Today.ToString("MM-dd-yyyy");
 				string EventBy = Sys.clsApp.UserID;
-				string ev = "";
+				string eventName = "";
 		
 				// Maps the requested action to the log event name. Stop Payment, Cancelled and
 				// Returned are also the cheque status that is stored. Any other value, including
 				// null, counts as Inactivate.
 				if (Active == "Activate") {
-					ev = "Activate";
-					state = "True";
+					eventName = "Activate";
 				}else if (Active == "Stop Payment")
 					{
-						ev = "Stop Payment";
+						eventName = "Stop Payment";
 				} else if (Active == "Cancelled")
 				{
-					ev = "Cancelled";
+					eventName = "Cancelled";
 				} else if (Active == "Returned")
 				{
-					ev = "Returned";
+					eventName = "Returned";
 				} else {
-					ev = "Inactivate";
-					state = "False";
+					eventName = "Inactivate";
 				}
 		  
 		        if (clsAdo.openDB())
@@ -106,46 +103,46 @@ namespace ALNENIX
 					// The event log is written first, for every FormName, before any record is
 					// changed. An unrecognised FormName gets a log row and nothing else.
 					SQLiteCommand cmdInEvt = new SQLiteCommand("insert into tbl_EventLog (EventName, Name, ObjectName, ObjectID, Remarks, Date, UserID) values (@EventName, @Name, @ObjectName, @ObjectID, @Remarks, @Date, @UserID)", clsAdo.CN);
-		            cmdInEvt.Parameters.AddWithValue("@EventName", ev);
+		            cmdInEvt.Parameters.AddWithValue("@EventName", eventName);
 			        cmdInEvt.Parameters.AddWithValue("@Name", TransactionName);
 					cmdInEvt.Parameters.AddWithValue("@ObjectName", FormName);
 					cmdInEvt.Parameters.AddWithValue("@ObjectID", fk);
 					cmdInEvt.Parameters.AddWithValue("@Remarks", txtRemarks.Text.Trim());
 					cmdInEvt.Parameters.AddWithValue("@Date", EventDate);
 					cmdInEvt.Parameters.AddWithValue("@UserID", EventBy);
-                    SQLiteDataReader dwsEvt;
-                    dwsEvt = cmdInEvt.ExecuteReader();
-					if ((dwsEvt.HasRows == true)) {
-						dwsEvt.Read();
+                    SQLiteDataReader evtReader;
+                    evtReader = cmdInEvt.ExecuteReader();
+					if ((evtReader.HasRows == true)) {
+						evtReader.Read();
 						
 						
 					}
 					// The reader must be closed before the record update below runs, because every
 					// command here shares the one connection clsAdo.CN.
-					dwsEvt.Close();
-					dwsEvt.Dispose();
+					evtReader.Close();
+					evtReader.Dispose();
 		            
                 if (FormName == "Cheque"){
-                        ALNENIX.frm_PopCheques f4=new ALNENIX.frm_PopCheques();	
+                        ALNENIX.frm_PopCheques chequeEntry=new ALNENIX.frm_PopCheques();	
                         // For cheques the event name itself is stored as the status, for example
                         // "Stop Payment".
                         SQLiteCommand cmdVoidCheque = new SQLiteCommand("update tbl_BankCheques set [ChequeStatus]=@Status where ChequeID =@ID", clsAdo.CN);
-                        cmdVoidCheque.Parameters.AddWithValue("@Status", ev);
+                        cmdVoidCheque.Parameters.AddWithValue("@Status", eventName);
                         cmdVoidCheque.Parameters.AddWithValue("@ID", fk);
                         cmdVoidCheque.ExecuteNonQuery();
 			            cmdVoidCheque.Dispose();
-			            if((f4 = (ALNENIX.frm_PopCheques)IsFormAlreadyOpen(typeof(ALNENIX.frm_PopCheques)))!=null)
-                            f4.Close();
+			            if((chequeEntry = (ALNENIX.frm_PopCheques)IsFormAlreadyOpen(typeof(ALNENIX.frm_PopCheques)))!=null)
+                            chequeEntry.Close();
                         
-                            frm_Cheques fch = null;
-                            if((fch = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques)))!=null){			  
-                                    fch.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT " + gridSize);
-                                    fch.Focus();
+                            frm_Cheques chequeList = null;
+                            if((chequeList = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques)))!=null){			  
+                                    chequeList.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT " + gridSize);
+                                    chequeList.Focus();
                                 }						
 			      
-                        NewMessageBox.Show(ev + " transaction completed successfully!", "Ok", "Cancel", true, false);
+                        NewMessageBox.Show(eventName + " transaction completed successfully!", "Ok", "Cancel", true, false);
             
-            if (f4 != null) f4.Close();					
+            if (chequeEntry != null) chequeEntry.Close();					
              			Close();
 		      }
 		        }
