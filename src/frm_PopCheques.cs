@@ -65,7 +65,7 @@ namespace ALNENIX
         /// Read once when the dialog is created, and used as the row LIMIT when refreshing the
         /// cheque list.
         /// </summary>
-        private string Value1 = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
+        private string gridSize = clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'gridsize'");
 
         MyNewMessageBox NewMessageBox = new MyNewMessageBox();
         SQLiteDatabase SQLiteDBHelper = new SQLiteDatabase();
@@ -107,17 +107,17 @@ namespace ALNENIX
             long count = 0;
             if (clsAdo.openDB())
             {
-                SQLiteDataReader posted;
+                SQLiteDataReader reader;
 
                 SQLiteCommand query;
 
                 query = new SQLiteCommand("Select COUNT(*) as getCount from " + TableName + " " + Condition, clsAdo.CN);
-                posted = query.ExecuteReader();
-                posted.Read();
+                reader = query.ExecuteReader();
+                reader.Read();
 
-                count = Convert.ToInt64(posted[0].ToString());
-                posted.Close();
-                posted.Dispose();
+                count = Convert.ToInt64(reader[0].ToString());
+                reader.Close();
+                reader.Dispose();
             }
             return count;
         }
@@ -235,8 +235,6 @@ namespace ALNENIX
         private bool IsAmountOk()
         {
             bool isok = true;
-            bool isnum = false;
-            string num = txtAmount.Text;
             double amount;
             if (!double.TryParse(txtAmount.Text, out amount))
             {
@@ -259,8 +257,7 @@ namespace ALNENIX
         /// </summary>
         private bool IsCurrentBalanceOk()
         {
-            bool isok = true;
-            return isok;
+            return true;
         }
         /// <summary>
         /// Loads the template list only when creating a cheque. In update mode the lookup keeps
@@ -271,11 +268,11 @@ namespace ALNENIX
             if (!IsUpdate)
             {
                 // Creating connection and command
-                SQLiteDataAdapter cmd = new SQLiteDataAdapter(("Select TemplateID,TemplateName from tbl_ChequeTemplate"), Sys.clsAdo.CN);
+                SQLiteDataAdapter adapter = new SQLiteDataAdapter(("Select TemplateID,TemplateName from tbl_ChequeTemplate"), Sys.clsAdo.CN);
                 DataTable dt = new DataTable();
 
                 // Mapping Data to Datatable
-                cmd.Fill(dt);
+                adapter.Fill(dt);
 
                 // Assigning Datasource for the template lookup
                 cmbChequeTemplate.Properties.DataSource = dt.DefaultView;
@@ -288,7 +285,7 @@ namespace ALNENIX
                 cmbChequeTemplate.Properties.ValueMember = "TemplateID";
                 cmbChequeTemplate.Properties.DisplayMember = "TemplateName";
 
-                cmd.Dispose();
+                adapter.Dispose();
                 dt.Dispose();
                 cmbChequeTemplate.ClosePopup();
                 // The column count is zero only if PopulateColumns found nothing.
@@ -314,9 +311,9 @@ namespace ALNENIX
         /// </summary>
         public bool CheckChequeBook(string ChequeBookID)
         {
-            string Used = clsFunctions.getfield_val("tbl_ChequeBook", "NoOfCheques", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
-            string Issued = clsFunctions.getfield_val("tbl_ChequeBook", "Used", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
-            if (Used != Issued)
+            string total = clsFunctions.getfield_val("tbl_ChequeBook", "NoOfCheques", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
+            string used = clsFunctions.getfield_val("tbl_ChequeBook", "Used", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
+            if (total != used)
                 return false;
             else
                 return true;
@@ -456,9 +453,6 @@ namespace ALNENIX
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            Font _currencyText = new Font("Arial", 8, FontStyle.Bold);
-            System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(Font));
-            string __currencyFont = converter.ConvertToString(_currencyText);
             bool Trial = Convert.ToBoolean(clsFunctions.getfield_val("tbl_Settings", "SettingValue", "where SettingName = 'Trial'"));
             // The date is fixed before validation, so the stored IssueDate never uses a picker
             // date in the free edition.
@@ -477,7 +471,6 @@ namespace ALNENIX
             {
                 double AmountFormatted = Convert.ToDouble(txtAmount.Text.Trim());
                 string ACPay;
-                string PrintVoucher;
                 if (chkACPay.Checked)
                 {
                     ACPay = "1";
@@ -485,14 +478,6 @@ namespace ALNENIX
                 else
                 {
                     ACPay = "0";
-                }
-                if (chkPrintVoucher.Checked)
-                {
-                    PrintVoucher = "1";
-                }
-                else
-                {
-                    PrintVoucher = "0";
                 }
                 if (clsAdo.openDB())
                 {
@@ -593,12 +578,12 @@ namespace ALNENIX
                 }
             
                 // Reloads the grid of an open cheque list, limited to the 'gridsize' setting read
-                // into Value1.
+                // into gridSize.
                 frm_Cheques c_Cheques = null;
                 c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                 if (c_Cheques != null)
                 {
-                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select  * from tbl_BankCheques LIMIT " + Value1);
+                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select  * from tbl_BankCheques LIMIT " + gridSize);
                     c_Cheques.Focus();
 
                 }
@@ -609,8 +594,7 @@ namespace ALNENIX
         }
         public string changeNumericToWords(double numb)
         {
-            string num = numb.ToString();
-            return changeToWords(num, false);
+            return changeToWords(numb.ToString(), false);
         }
 
         public static string changeCurrencyToWords(string numb)
@@ -640,7 +624,7 @@ namespace ALNENIX
             try
             {
                 int decimalPlace = numb.IndexOf(".");
-                string __currencyvalue = clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName = 'CurrencySetting'");
+                string currencyCode = clsFunctions.getfield_val("tbl_Settings", "Code", "where SettingName = 'CurrencySetting'");
                 // A string with no point, or one that starts with ".", keeps the whole string as
                 // the integer part with no fraction words.
                 if (decimalPlace > 0)
@@ -652,7 +636,7 @@ namespace ALNENIX
                     if (Convert.ToInt32(points) > 0)
                     {
                         andStr = (isCurrency) ? ("and ") : "point";// just to separate whole numbers from points/cents
-                        endStr = (isCurrency) ? (__currencyvalue + endStr) : "";
+                        endStr = (isCurrency) ? (currencyCode + endStr) : "";
                         pointStr = translateCents(points);
                     }
                 }
@@ -961,17 +945,17 @@ namespace ALNENIX
                         if ((IsCurrentBalanceOk()))
                         {
                             string ACPay;
-                            bool ACPay2;
+                            bool acPayChecked;
                             string PrintVoucher;
                             if (chkACPay.Checked)
                             {
                                 ACPay = "True";
-                                ACPay2 = true;
+                                acPayChecked = true;
                             }
                             else
                             {
                                 ACPay = "False";
-                                ACPay2 = false;
+                                acPayChecked = false;
                             }
                             if (chkPrintVoucher.Checked)
                             {
@@ -1047,8 +1031,8 @@ namespace ALNENIX
                                     }
                                 }
                                 string CheckNumber = ChequeNo;
-                                DateTime value = dateTimePicker1.Value.Date;
-                                string value2 = txtAmount.Text.Trim();
+                                DateTime chequeDate = dateTimePicker1.Value.Date;
+                                string amount = txtAmount.Text.Trim();
                                 string PartyName = txtParty.Text;
                                 string PartyId = "";
 
@@ -1067,7 +1051,7 @@ namespace ALNENIX
                                 // runs.
                                 c_ChequeTemplate.TemplateByBank(PartyId, FontFlag, _Font);
 
-                                c_ChequeTemplate.Values(CheckNumber, value, ACPay2, PartyName, value2, PartyId);
+                                c_ChequeTemplate.Values(CheckNumber, chequeDate, acPayChecked, PartyName, amount, PartyId);
                                 c_ChequeTemplate.btnPrint_Click(sender, e);
 
                                 
@@ -1121,7 +1105,7 @@ namespace ALNENIX
                                                 c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                                 if (c_Cheques != null)
                                                 {
-                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                     c_Cheques.Focus();
 
                                                 }
@@ -1137,7 +1121,7 @@ namespace ALNENIX
                                             c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                             if (c_Cheques != null)
                                             {
-                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                 c_Cheques.Focus();
 
                                             }
@@ -1159,7 +1143,7 @@ namespace ALNENIX
                                                 c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                                 if (c_Cheques != null)
                                                 {
-                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                    c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                     c_Cheques.Focus();
 
                                                 }
@@ -1175,7 +1159,7 @@ namespace ALNENIX
                                             c_Cheques = (frm_Cheques)IsFormAlreadyOpen(typeof(frm_Cheques));
                                             if (c_Cheques != null)
                                             {
-                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + Value1);
+                                                c_Cheques.GridControl1.DataSource = clsFunctions.gettable("select * from tbl_BankCheques LIMIT  " + gridSize);
                                                 c_Cheques.Focus();
 
                                             }
@@ -1219,27 +1203,26 @@ namespace ALNENIX
             ChequeNo = clsFunctions.getfield_val("V_Cheques", "ChequeNo", "where ChequeBookID = '" + EscapeSql(ChequeBookID) + "'");
             SQLiteCommand cmd = new SQLiteCommand(@"select * from V_GetCheques where ChequeID=@ChequeID", clsAdo.CN);
             cmd.Parameters.AddWithValue("@ChequeID", ChequeID);
-            SQLiteDataReader posted = null;
-            posted = cmd.ExecuteReader();
+            SQLiteDataReader cheque = cmd.ExecuteReader();
             // Read() is assumed to find the row; every field read below depends on it.
-            posted.Read();
+            cheque.Read();
             string ChequeNo1 = ChequeNo;
-            string AmountFormatted = posted["Amount"].ToString();
-            string PartyName = posted["PartyName"].ToString();
-            DateTime value = Convert.ToDateTime(posted["IssueDate"].ToString());
+            string amount = cheque["Amount"].ToString();
+            string PartyName = cheque["PartyName"].ToString();
+            DateTime issueDate = Convert.ToDateTime(cheque["IssueDate"].ToString());
             bool ACPay = false;
             string BankID = clsFunctions.getfield_val("tbl_BankAccount", "BankID", "where AccountID = '" + EscapeSql(AccountID) + "'");
-            string __currencyPartyID = clsFunctions.getfield_val("tbl_Party", "PartyID", "where PartyName = '" + EscapeSql(PartyName) + "'");
+            string partyID = clsFunctions.getfield_val("tbl_Party", "PartyID", "where PartyName = '" + EscapeSql(PartyName) + "'");
             frm_ChequeMaster c_ChequeTemplate = new frm_ChequeMaster();
             c_ChequeTemplate.ChequeBookID = ChequeBookID;
 
             // The bank ID is passed both to pick the template and as the party argument of Values,
             // unlike btnSavePrint_Click, which passes an empty party ID.
             c_ChequeTemplate.TemplateByBank(BankID, FontFlag, _Font);
-            c_ChequeTemplate.Values(ChequeNo1, value, ACPay, PartyName, AmountFormatted, BankID);
+            c_ChequeTemplate.Values(ChequeNo1, issueDate, ACPay, PartyName, amount, BankID);
             c_ChequeTemplate.btnPrint_Click(sender, e);
-            posted.Close();
-            posted.Dispose();
+            cheque.Close();
+            cheque.Dispose();
             cmd.Dispose();
 
             // These writes run only when the connection opens. When it does not, the cheque has
@@ -1270,11 +1253,11 @@ namespace ALNENIX
                 cmd1 = new SQLiteCommand(@"insert into tbl_Transaction (AccountID,ReferenceNo,TransactionType,TransactionMode,TransactionSource,TransactionDate,Amount,PartyID,Reconciled,ReconciliationDate,ChequeID) values (@AccountID,@ReferenceNo, 'Cheque' , 'Withdrawal' ,'Cheque Transaction',@TransactionDate,@Amount,@PartyID,'0', null,@ChequeID)", clsAdo.CN);
                 cmd1.Parameters.AddWithValue("@AccountID", AccountID);
                 cmd1.Parameters.AddWithValue("@ReferenceNo", ChequeNo1);
-                cmd1.Parameters.AddWithValue("@TransactionDate", value.ToString());
-                cmd1.Parameters.AddWithValue("@Amount", AmountFormatted);
+                cmd1.Parameters.AddWithValue("@TransactionDate", issueDate.ToString());
+                cmd1.Parameters.AddWithValue("@Amount", amount);
                 // The party ID is looked up by party name, so two parties with the same name
                 // resolve to whichever row getfield_val returns.
-                cmd1.Parameters.AddWithValue("@PartyID", __currencyPartyID);
+                cmd1.Parameters.AddWithValue("@PartyID", partyID);
                 cmd1.Parameters.AddWithValue("@ChequeID", ChequeID);
                 cmd1.ExecuteNonQuery();
                 cmd1.Dispose();
@@ -1338,10 +1321,8 @@ namespace ALNENIX
 
             if (fontDialog1.ShowDialog() != DialogResult.Cancel)
             {
-                Font f = fontDialog1.Font;
                 System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(Font));
-                string fString = converter.ConvertToString(f);
-                _Font = fString;
+                _Font = converter.ConvertToString(fontDialog1.Font);
                 FontFlag = true;
             }
         }
